@@ -1,0 +1,7 @@
+namespace Z.Data.DataInitializer
+{
+    public interface IMigrationSeed
+    {
+        void Seed();
+    }
+}

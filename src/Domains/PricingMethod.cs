@@ -1,0 +1,8 @@
+namespace Z.Data.Domains
+{
+    public enum PricingMethod
+    {
+        FIFO = 1,
+        Average = 2
+    }
+}

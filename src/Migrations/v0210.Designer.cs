@@ -1,0 +1,28 @@
+namespace Z.Data.Migrations
+{
+    using System.CodeDom.Compiler;
+    using System.Data.Entity.Migrations;
+    using System.Data.Entity.Migrations.Infrastructure;
+    using System.Resources;
+    
+    [GeneratedCode("EntityFramework.Migrations", "6.1.3-40302")]
+    public sealed partial class v0210 : IMigrationMetadata
+    {
+        private readonly ResourceManager Resources = new ResourceManager(typeof(v0210));
+        
+        string IMigrationMetadata.Id
+        {
+            get { return "201706291356068_v0210"; }
+        }
+        
+        string IMigrationMetadata.Source
+        {
+            get { return null; }
+        }
+        
+        string IMigrationMetadata.Target
+        {
+            get { return Resources.GetString("Target"); }
+        }
+    }
+}

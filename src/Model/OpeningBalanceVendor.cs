@@ -1,0 +1,26 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Data.Entity.Spatial;
+
+namespace Z.Data.Model
+{
+    /// <summary>
+    /// Opening debit or credit balance for one vendor, in the ven schema.
+    /// </summary>
+    [Table("OpeningBalanceVendor", Schema = "ven")]
+    public class OpeningBalanceVendor
+    {
+        [Key]
+        public int Id { get; set; }
+        /// <summary>
+        /// Stored as a date only, so the time part is not kept.
+        /// </summary>
+        [Column(TypeName = "date")]
+        public DateTime Date { get; set; }
+        public double Debit { get; set; }
+        public double Credit { get; set; }
+        public int VendorId { get; set; }
+        public virtual Vendor Vendor { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using Z.Data.CSharp;
+using Z.BLL;
+
+namespace Z.Data
+{
+    /// <summary>
+    /// Search filter for countries.
+    /// </summary>
+    public sealed class sCountry
+    {
+
+        public System.Nullable<int> Id { get; set; }
+        public string Name { get; set; }
+    }
+}

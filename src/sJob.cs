@@ -1,0 +1,17 @@
+using System;
+using Z.Data.CSharp;
+using Z.BLL;
+
+namespace Z.Data
+{
+    /// <summary>
+    /// Search filter for jobs.
+    /// </summary>
+    public sealed class sJob
+    {
+
+        public System.Nullable<int> Id { get; set; }
+        public string Name { get; set; }
+        public string Description { get; set; }
+    }
+}

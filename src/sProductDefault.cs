@@ -1,0 +1,31 @@
+namespace Z.Data
+{
+    /// <summary>
+    /// Search criteria for product defaults. IsInActive here is the negated form of the IsActive
+    /// used elsewhere.
+    /// </summary>
+    public sealed class sProductDefault
+    {
+        public int? Id { get; set; }
+        public int? ProductOptionId { get; set; }
+        public int? SerialCount { get; set; }
+        public int? MainUnitId { get; set; }
+        public string MainUnitName { get; set; }
+        public bool? IsInActive { get; set; }
+        public bool? ReOrderLimitAlarm { get; set; }
+        public bool? IsWarrenty { get; set; }
+        public bool? NoSalesAlert { get; set; }
+        public int? AccountIDStock { get; set; }
+        public int? AccountIDSales { get; set; }
+        public int? AccountIDSalesCost { get; set; }
+        public bool? IsDiscountable { get; set; }
+        public bool? IsTaxable { get; set; }
+        public double? ExtraMoney { get; set; }
+        public double? Weight { get; set; }
+        public double? Length { get; set; }
+        /// <summary>
+        /// BranchId allows defaults to be looked up per branch.
+        /// </summary>
+        public int? BranchId { get; set; }
+    }
+}

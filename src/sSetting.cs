@@ -1,0 +1,19 @@
+using System;
+using Z.Data.CSharp;
+using Z.BLL;
+
+namespace Z.Data
+{
+    /// <summary>
+    /// Search filter for settings. Value and Type are both strings.
+    /// </summary>
+    public sealed class sSetting
+    {
+
+        public System.Nullable<int> Id { get; set; }
+        public string Name { get; set; }
+        public string Value { get; set; }
+        public string Type { get; set; }
+        public string Description { get; set; }
+    }
+}
