@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Z.Core;
 using System.Data.SqlClient;
 using Z.Data.Model;
 using Z.Core.Db;

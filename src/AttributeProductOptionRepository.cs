@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
-using Z.Data.Patterns;
 
 namespace Z.Data
 {

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Data.SqlClient;
 using System.Linq;
-using Z.Core;
-using Z.Core.Extensions;
-using Z.Core.Diagnostics;
 
 
 namespace Z.Data

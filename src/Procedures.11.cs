@@ -11,7 +11,6 @@ namespace Z.Data
     using System.Collections.Generic;
     using System.ComponentModel.DataAnnotations;
     using Z.Core.Db;
-    using Z.Core.Logs;
     using System.Data;
     using System.Data.SqlClient;
     using System.Data.Entity;

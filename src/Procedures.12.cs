@@ -11,7 +11,7 @@ namespace Z.Data
     /// <summary>
     /// Generic class of procedures for the tables generated from Code Generator
     /// </summary>
-    public static class Procedures
+    public static partial class Procedures
     {
         #region DepositswithdrawalsOwner
         #region public static methods

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using Z.Core.Db;
 using Z.Data.Model;
-using Z.Utilities;
 using System.Data;
-using Z.Helpers;
 
 namespace Z.Data
 {

@@ -4,9 +4,6 @@ using System.Data;
 using System.Data.Entity;
 using System.Data.SqlClient;
 using Z.Core.Db;
-using Z.Core.Extenssion;
-using Z.Core.Helper;
-using Z.Core.Security;
 using Z.Data.Model;
 using Z.Data;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
-using Z.Core;
 using Z.Core.Db;
 using Z.Data;
 using Z.Data.Model;

@@ -1,12 +1,9 @@
 using Z.Data.Model;
-using Z.Data.Model.DataMember;
 using System;
 using System.Data;
 using System.Data.SqlClient;
 using Z.Core.Db;
-using Z.Provider;
 using System.Collections.Generic;
-using Z.Core;
 
 namespace Z.Data
 {

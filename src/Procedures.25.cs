@@ -1,7 +1,5 @@
-using Z.Core;
 using Z.Core.Db;
 using Z.Data.Model;
-using Z.Data.ModelView;
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;

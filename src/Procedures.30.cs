@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
-using Z.Core;
 using Z.Core.Db;
 using Z.Data.Model;
 

@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using Z.Core.Db;
-using Z.Core.Structure;
 using Z.Data.Model;
 
 namespace Z.Data

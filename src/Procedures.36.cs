@@ -1,7 +1,5 @@
 using System;
 using Z.Data.Model;
-using Z.Data.Repository;
-using Z.Data.IRepository;
 using Z.Core.Db;
 
 namespace Z.Data

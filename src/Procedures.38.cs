@@ -1,7 +1,4 @@
-using Z.Core.Connectivity;
 using Z.Core.Db;
-using Z.Core.Paging;
-using Z.Core.Updates;
 using Z.Data.Model;
 using System;
 using System.Collections.Generic;

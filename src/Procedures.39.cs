@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Runtime.Remoting.Messaging;
 using Z.Core.Db;
-using Z.Core.ExceptionManager;
 
 using Z.Data.Model;
 namespace Z.Data

@@ -3,7 +3,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Net.Http;
-using Z.Core;
 using Model = Z.Data.Model;
 using Z.Core.Db;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Data;
-using Z.Core;
 using Z.Data.Model;
 using Z.Core.Db;
 using System.Diagnostics.Eventing.Reader;

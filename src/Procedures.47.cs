@@ -15,7 +15,7 @@ namespace Z.Data
         /// </summary>
         public static Model.Vendor SP_Vendor_Insert(string Name, string Address, double OpeningBalance, DateTime Date, string Mobile1, string Mobile2, string Mail, string BankName, string BankAccountNumber, string Telephone1, string Telephone2, string Country, string City, string Area, string CorrespondenceCountry1, string CorrespondenceCity1, string CorrespondenceArea1, string CorrespondenceStreet1, string ZipCode1, string CorrespondenceCountry2, string CorrespondenceCity2, string CorrespondenceArea2, string CorrespondenceStreet2, string ZipCode2, bool IsActive, string CompanyName, int PaymentTypeId, string ShippingCountry, string ShippingCity, string ShippingArea, string ShippingStreet, string ShippingZipCode, string ShippingMobile, string ShippingTelephone, string ShippingMail, string ShippingCountry1, string ShippingCity1, string ShippingArea1, string ShippingStreet1, string ShippingZipCode1, string ShippingMobile1, string ShippingTelephone1, string ShippingMail1, int DueLimitInDays, int AccountChartId)
         {
-            return Core.Db.DbClass.ExecuteNonQuery<Model.Vendor>("SP_Vendor_Insert", CommandType.StoredProcedure, 
+            return Z.Core.Db.DbClass.ExecuteNonQuery<Model.Vendor>("SP_Vendor_Insert", CommandType.StoredProcedure, 
                 new SqlParameter("@Name", Name),
                 new SqlParameter("@Address", Address),
                 new SqlParameter("@OpeningBalance", OpeningBalance),
@@ -71,7 +71,7 @@ namespace Z.Data
         /// </summary>
         public static Model.Vendor SP_Vendor_Insert(SqlConnection con, SqlTransaction transaction, string Name, string Address, double OpeningBalance, DateTime Date, string Mobile1, string Mobile2, string Mail, string BankName, string BankAccountNumber, string Telephone1, string Telephone2, string Country, string City, string Area, string CorrespondenceCountry1, string CorrespondenceCity1, string CorrespondenceArea1, string CorrespondenceStreet1, string ZipCode1, string CorrespondenceCountry2, string CorrespondenceCity2, string CorrespondenceArea2, string CorrespondenceStreet2, string ZipCode2, bool IsActive, string CompanyName, int PaymentTypeId, string ShippingCountry, string ShippingCity, string ShippingArea, string ShippingStreet, string ShippingZipCode, string ShippingMobile, string ShippingTelephone, string ShippingMail, string ShippingCountry1, string ShippingCity1, string ShippingArea1, string ShippingStreet1, string ShippingZipCode1, string ShippingMobile1, string ShippingTelephone1, string ShippingMail1, int DueLimitInDays, int AccountChartId)
         {
-            return Core.Db.DbClass.ExecuteNonQuery<Model.Vendor>(con, transaction, "SP_Vendor_Insert", CommandType.StoredProcedure, 
+            return Z.Core.Db.DbClass.ExecuteNonQuery<Model.Vendor>(con, transaction, "SP_Vendor_Insert", CommandType.StoredProcedure, 
                 new SqlParameter("@Name", Name),
                 new SqlParameter("@Address", Address),
                 new SqlParameter("@OpeningBalance", OpeningBalance),
@@ -127,7 +127,7 @@ namespace Z.Data
         /// </summary>
         public static Model.Vendor SP_Vendor_Update(int Id, string Name, string Address, double OpeningBalance, DateTime Date, string Mobile1, string Mobile2, string Mail, string BankName, string BankAccountNumber, string Telephone1, string Telephone2, string Country, string City, string Area, string CorrespondenceCountry1, string CorrespondenceCity1, string CorrespondenceArea1, string CorrespondenceStreet1, string ZipCode1, string CorrespondenceCountry2, string CorrespondenceCity2, string CorrespondenceArea2, string CorrespondenceStreet2, string ZipCode2, bool IsActive, string CompanyName, int PaymentTypeId, string ShippingCountry, string ShippingCity, string ShippingArea, string ShippingStreet, string ShippingZipCode, string ShippingMobile, string ShippingTelephone, string ShippingMail, string ShippingCountry1, string ShippingCity1, string ShippingArea1, string ShippingStreet1, string ShippingZipCode1, string ShippingMobile1, string ShippingTelephone1, string ShippingMail1, int DueLimitInDays, int AccountChartId)
         {
-            return Core.Db.DbClass.ExecuteNonQuery<Model.Vendor>("SP_Vendor_Update", CommandType.StoredProcedure, 
+            return Z.Core.Db.DbClass.ExecuteNonQuery<Model.Vendor>("SP_Vendor_Update", CommandType.StoredProcedure, 
                 new SqlParameter("@Id", Id),
                 new SqlParameter("@Name", Name),
                 new SqlParameter("@Address", Address),
@@ -183,7 +183,7 @@ namespace Z.Data
         /// </summary>
         public static Model.Vendor SP_Vendor_Update(SqlConnection con, SqlTransaction transaction, int Id, string Name, string Address, double OpeningBalance, DateTime Date, string Mobile1, string Mobile2, string Mail, string BankName, string BankAccountNumber, string Telephone1, string Telephone2, string Country, string City, string Area, string CorrespondenceCountry1, string CorrespondenceCity1, string CorrespondenceArea1, string CorrespondenceStreet1, string ZipCode1, string CorrespondenceCountry2, string CorrespondenceCity2, string CorrespondenceArea2, string CorrespondenceStreet2, string ZipCode2, bool IsActive, string CompanyName, int PaymentTypeId, string ShippingCountry, string ShippingCity, string ShippingArea, string ShippingStreet, string ShippingZipCode, string ShippingMobile, string ShippingTelephone, string ShippingMail, string ShippingCountry1, string ShippingCity1, string ShippingArea1, string ShippingStreet1, string ShippingZipCode1, string ShippingMobile1, string ShippingTelephone1, string ShippingMail1, int DueLimitInDays, int AccountChartId)
         {
-            return Core.Db.DbClass.ExecuteNonQuery<Model.Vendor>(con, transaction, "SP_Vendor_Update", CommandType.StoredProcedure, 
+            return Z.Core.Db.DbClass.ExecuteNonQuery<Model.Vendor>(con, transaction, "SP_Vendor_Update", CommandType.StoredProcedure, 
                 new SqlParameter("@Id", Id),
                 new SqlParameter("@Name", Name),
                 new SqlParameter("@Address", Address),
@@ -239,7 +239,7 @@ namespace Z.Data
         /// </summary>
         public static Model.Vendor SP_Vendor_Delete(int Id)
         {
-            return Core.Db.DbClass.ExecuteNonQuery<Model.Vendor>("SP_Vendor_Delete", CommandType.StoredProcedure, 
+            return Z.Core.Db.DbClass.ExecuteNonQuery<Model.Vendor>("SP_Vendor_Delete", CommandType.StoredProcedure, 
                 new SqlParameter("@Id", Id)
             );
         }
@@ -250,7 +250,7 @@ namespace Z.Data
         /// </summary>
         public static Model.Vendor SP_Vendor_Delete(SqlConnection con, SqlTransaction transaction, int Id)
         {
-            return Core.Db.DbClass.ExecuteNonQuery<Model.Vendor>(con, transaction, "SP_Vendor_Delete", CommandType.StoredProcedure, 
+            return Z.Core.Db.DbClass.ExecuteNonQuery<Model.Vendor>(con, transaction, "SP_Vendor_Delete", CommandType.StoredProcedure, 
                 new SqlParameter("@Id", Id)
             );
         }
@@ -263,7 +263,7 @@ namespace Z.Data
         /// </summary>
         public static List<Model.VendorProduct> SP_VendorProduct_SelectAll()
         {
-            return Core.Db.DbClass.ExecuteQuery<Model.VendorProduct>("SP_VendorProduct_SelectAll", CommandType.StoredProcedure, 
+            return Z.Core.Db.DbClass.ExecuteQuery<Model.VendorProduct>("SP_VendorProduct_SelectAll", CommandType.StoredProcedure, 
                 null
             );
         }
@@ -273,7 +273,7 @@ namespace Z.Data
             // Id and ProductId are long, so they are sent as bigint, while VendorId is int. These
             // types must match the procedure's parameters and the vendor's int Id used in the
             // SP_Vendor methods.
-            return Core.Db.DbClass.ExecuteQuery<Model.VendorProduct>("SP_VendorProduct_Select", CommandType.StoredProcedure, 
+            return Z.Core.Db.DbClass.ExecuteQuery<Model.VendorProduct>("SP_VendorProduct_Select", CommandType.StoredProcedure, 
                 new SqlParameter("@Id", Id),
                 new SqlParameter("@ProductId", ProductId),
                 new SqlParameter("@VendorId", VendorId)
@@ -286,14 +286,14 @@ namespace Z.Data
         /// </summary>
         public static List<Model.VendorProduct> SP_VendorProduct_SelectAll(SqlConnection con, SqlTransaction transaction)
         {
-            return Core.Db.DbClass.ExecuteQuery<Model.VendorProduct>(con, transaction, "SP_VendorProduct_SelectAll", CommandType.StoredProcedure, 
+            return Z.Core.Db.DbClass.ExecuteQuery<Model.VendorProduct>(con, transaction, "SP_VendorProduct_SelectAll", CommandType.StoredProcedure, 
                 null
             );
         }
 
         public static List<Model.VendorProduct> SP_VendorProduct_Select(SqlConnection con, SqlTransaction transaction, Nullable<long> Id = null, Nullable<long> ProductId = null, Nullable<int> VendorId = null)
         {
-            return Core.Db.DbClass.ExecuteQuery<Model.VendorProduct>(con, transaction, "SP_VendorProduct_Select", CommandType.StoredProcedure, 
+            return Z.Core.Db.DbClass.ExecuteQuery<Model.VendorProduct>(con, transaction, "SP_VendorProduct_Select", CommandType.StoredProcedure, 
                 new SqlParameter("@Id", Id),
                 new SqlParameter("@ProductId", ProductId),
                 new SqlParameter("@VendorId", VendorId)
@@ -307,7 +307,7 @@ namespace Z.Data
         /// </summary>
         public static List<Model.VendorProduct> SP_VendorProduct_FirstOrDefault(Nullable<long> Id = null, Nullable<long> ProductId = null, Nullable<int> VendorId = null)
         {
-            return Core.Db.DbClass.ExecuteQuery<Model.VendorProduct>("SP_VendorProduct_FirstOrDefault", CommandType.StoredProcedure, 
+            return Z.Core.Db.DbClass.ExecuteQuery<Model.VendorProduct>("SP_VendorProduct_FirstOrDefault", CommandType.StoredProcedure, 
                 new SqlParameter("@Id", Id),
                 new SqlParameter("@ProductId", ProductId),
                 new SqlParameter("@VendorId", VendorId)
@@ -316,7 +316,7 @@ namespace Z.Data
 
         public static List<Model.VendorProduct> SP_VendorProduct_FirstOrDefault(SqlConnection con, SqlTransaction transaction, Nullable<long> Id = null, Nullable<long> ProductId = null, Nullable<int> VendorId = null)
         {
-            return Core.Db.DbClass.ExecuteQuery<Model.VendorProduct>(con, transaction, "SP_VendorProduct_FirstOrDefault", CommandType.StoredProcedure, 
+            return Z.Core.Db.DbClass.ExecuteQuery<Model.VendorProduct>(con, transaction, "SP_VendorProduct_FirstOrDefault", CommandType.StoredProcedure, 
                 new SqlParameter("@Id", Id),
                 new SqlParameter("@ProductId", ProductId),
                 new SqlParameter("@VendorId", VendorId)
@@ -333,7 +333,7 @@ namespace Z.Data
             // The stored procedure's result is unboxed straight to int, so a null or DBNull
             // result, or a bigint column, throws InvalidCastException instead of returning zero.
             // The procedure must return a non-null int value.
-            return (int)Core.Db.DbClass.ExecuteScalar("SP_VendorProduct_Count", CommandType.StoredProcedure, 
+            return (int)Z.Core.Db.DbClass.ExecuteScalar("SP_VendorProduct_Count", CommandType.StoredProcedure, 
                 new SqlParameter("@Id", Id),
                 new SqlParameter("@ProductId", ProductId),
                 new SqlParameter("@VendorId", VendorId)
@@ -347,7 +347,7 @@ namespace Z.Data
         /// </summary>
         public static int SP_VendorProduct_Count(SqlConnection con, SqlTransaction transaction, Nullable<long> Id = null, Nullable<long> ProductId = null, Nullable<int> VendorId = null)
         {
-            return (int)Core.Db.DbClass.ExecuteScalar(con, transaction, "SP_VendorProduct_Count", CommandType.StoredProcedure, 
+            return (int)Z.Core.Db.DbClass.ExecuteScalar(con, transaction, "SP_VendorProduct_Count", CommandType.StoredProcedure, 
                 new SqlParameter("@Id", Id),
                 new SqlParameter("@ProductId", ProductId),
                 new SqlParameter("@VendorId", VendorId)
@@ -360,14 +360,14 @@ namespace Z.Data
         /// </summary>
         public static List<Model.VendorProduct> SP_VendorProduct_Select_ByID(long Id)
         {
-            return Core.Db.DbClass.ExecuteQuery<Model.VendorProduct>("SP_VendorProduct_Select_ByID", CommandType.StoredProcedure, 
+            return Z.Core.Db.DbClass.ExecuteQuery<Model.VendorProduct>("SP_VendorProduct_Select_ByID", CommandType.StoredProcedure, 
                 new SqlParameter("@Id", Id)
             );
         }
 
         public static List<Model.VendorProduct> SP_VendorProduct_Select_ByID(SqlConnection con, SqlTransaction transaction, long Id)
         {
-            return Core.Db.DbClass.ExecuteQuery<Model.VendorProduct>(con, transaction, "SP_VendorProduct_Select_ByID", CommandType.StoredProcedure, 
+            return Z.Core.Db.DbClass.ExecuteQuery<Model.VendorProduct>(con, transaction, "SP_VendorProduct_Select_ByID", CommandType.StoredProcedure, 
                 new SqlParameter("@Id", Id)
             );
         }
@@ -378,7 +378,7 @@ namespace Z.Data
         /// </summary>
         public static Model.VendorProduct SP_VendorProduct_Insert(long ProductId, int VendorId)
         {
-            return Core.Db.DbClass.ExecuteNonQuery<Model.VendorProduct>("SP_VendorProduct_Insert", CommandType.StoredProcedure, 
+            return Z.Core.Db.DbClass.ExecuteNonQuery<Model.VendorProduct>("SP_VendorProduct_Insert", CommandType.StoredProcedure, 
                 new SqlParameter("@ProductId", ProductId),
                 new SqlParameter("@VendorId", VendorId)
             );
@@ -386,7 +386,7 @@ namespace Z.Data
 
         public static Model.VendorProduct SP_VendorProduct_Insert(SqlConnection con, SqlTransaction transaction, long ProductId, int VendorId)
         {
-            return Core.Db.DbClass.ExecuteNonQuery<Model.VendorProduct>(con, transaction, "SP_VendorProduct_Insert", CommandType.StoredProcedure, 
+            return Z.Core.Db.DbClass.ExecuteNonQuery<Model.VendorProduct>(con, transaction, "SP_VendorProduct_Insert", CommandType.StoredProcedure, 
                 new SqlParameter("@ProductId", ProductId),
                 new SqlParameter("@VendorId", VendorId)
             );
@@ -398,7 +398,7 @@ namespace Z.Data
         /// </summary>
         public static Model.VendorProduct SP_VendorProduct_Update(long Id, long ProductId, int VendorId)
         {
-            return Core.Db.DbClass.ExecuteNonQuery<Model.VendorProduct>("SP_VendorProduct_Update", CommandType.StoredProcedure, 
+            return Z.Core.Db.DbClass.ExecuteNonQuery<Model.VendorProduct>("SP_VendorProduct_Update", CommandType.StoredProcedure, 
                 new SqlParameter("@Id", Id),
                 new SqlParameter("@ProductId", ProductId),
                 new SqlParameter("@VendorId", VendorId)
@@ -407,7 +407,7 @@ namespace Z.Data
 
         public static Model.VendorProduct SP_VendorProduct_Update(SqlConnection con, SqlTransaction transaction, long Id, long ProductId, int VendorId)
         {
-            return Core.Db.DbClass.ExecuteNonQuery<Model.VendorProduct>(con, transaction, "SP_VendorProduct_Update", CommandType.StoredProcedure, 
+            return Z.Core.Db.DbClass.ExecuteNonQuery<Model.VendorProduct>(con, transaction, "SP_VendorProduct_Update", CommandType.StoredProcedure, 
                 new SqlParameter("@Id", Id),
                 new SqlParameter("@ProductId", ProductId),
                 new SqlParameter("@VendorId", VendorId)
@@ -420,7 +420,7 @@ namespace Z.Data
         /// </summary>
         public static Model.VendorProduct SP_VendorProduct_Delete(long Id)
         {
-            return Core.Db.DbClass.ExecuteNonQuery<Model.VendorProduct>("SP_VendorProduct_Delete", CommandType.StoredProcedure, 
+            return Z.Core.Db.DbClass.ExecuteNonQuery<Model.VendorProduct>("SP_VendorProduct_Delete", CommandType.StoredProcedure, 
                 new SqlParameter("@Id", Id)
             );
         }

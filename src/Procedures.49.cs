@@ -1,4 +1,3 @@
-using Z.Dal.Common;
 using System.Collections.Generic;
 using System.Data;
 using Z.Data.Model;

@@ -1,5 +1,4 @@
 using System;
-using Z.Core;
 using Z.Core.Db;
 using System.Data;
 using System.Data.SqlClient;

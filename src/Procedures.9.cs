@@ -1,5 +1,4 @@
 #pragma warning disable 1591
-using Z.Core.DATA;
 using Z.Core.Db;
 using System;
 using System.Data;

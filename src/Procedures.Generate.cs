@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 using Z.Data.Model;
-using Z.Core;
 
 #pragma warning disable 1591
 namespace Z.Data

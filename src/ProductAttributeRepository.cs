@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Linq.Expressions;
-using Z.Data.Base;
 using Z.Data.Core;
 using Z.Data.Model;
 
@@ -233,7 +232,7 @@ namespace Z.Data
 
         public static bool Delete(int Id)
         {
-            int? result = Procedures.SP_ProductAttribute_Delete(Id);
+            ProductAttribute result = Procedures.SP_ProductAttribute_Delete(Id);
             return result == null;
         }
 
@@ -243,7 +242,7 @@ namespace Z.Data
         /// </summary>
         public static bool Delete(int Id, SqlConnection con, SqlTransaction transaction)
         {
-            int? result = Procedures.SP_ProductAttribute_Delete(con, transaction, Id);
+            ProductAttribute result = Procedures.SP_ProductAttribute_Delete(con, transaction, Id);
             return result == null;
         }
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Linq.Expressions;
-using Z.Data.Base;
 using Z.Data.Core;
 using Z.Data.Model;
 
@@ -242,7 +241,7 @@ namespace Z.Data
 
         public static bool Delete(int Id)
         {
-            int? result = Procedures.SP_ProductBarcode_Delete(Id);
+            ProductBarcode result = Procedures.SP_ProductBarcode_Delete(Id);
             return result == null;
         }
 
@@ -251,7 +250,7 @@ namespace Z.Data
         /// </summary>
         public static bool Delete(int Id, SqlConnection con, SqlTransaction transaction)
         {
-            int? result = Procedures.SP_ProductBarcode_Delete(con, transaction, Id);
+            ProductBarcode result = Procedures.SP_ProductBarcode_Delete(con, transaction, Id);
             return result == null;
         }
 

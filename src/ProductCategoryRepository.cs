@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Linq.Expressions;
-using Z.Data.Base;
 using Z.Data.Core;
 using Z.Data.Model;
 
@@ -227,7 +226,7 @@ namespace Z.Data
 
         public static bool Delete(int Id)
         {
-            int? result = Procedures.SP_ProductCategory_Delete(Id);
+            ProductCategory result = Procedures.SP_ProductCategory_Delete(Id);
             return result == null;
         }
 
@@ -236,7 +235,7 @@ namespace Z.Data
         /// </summary>
         public static bool Delete(int Id, SqlConnection con, SqlTransaction transaction)
         {
-            int? result = Procedures.SP_ProductCategory_Delete(con, transaction, Id);
+            ProductCategory result = Procedures.SP_ProductCategory_Delete(con, transaction, Id);
             return result == null;
         }
 

@@ -2,11 +2,9 @@ using Z.Data.Model;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Z.Core;
 using System.Linq.Expressions;
 using System.Data.Entity;
 using System.Data.SqlClient;
-using Z.Core.Extensions;
 
 namespace Z.Data
 {

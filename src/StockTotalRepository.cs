@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Data.Entity;
 using System.Linq;
 using System.Collections.Generic;
-using Z.Configuration;
 using Z.Data.Model;
 
 namespace Z.Data 

@@ -22,7 +22,7 @@ namespace  Z.Data
         {
             // The transaction is passed by name because the positional slot after the connection
             // differs from the Search and Count wrappers, which take it second.
-            return Procedures.SP_View_SalesInvoiceHeader_SelectAll(con, Transaction: transaction);
+            return Procedures.SP_View_SalesInvoiceHeader_SelectAll(con, transaction: transaction);
         }
         #endregion
 

@@ -18,7 +18,7 @@ namespace  Z.Data
         }
         public static System.Collections.Generic.List<Z.Data.Model.Warrenty> GetAll(System.Data.SqlClient.SqlConnection con, System.Data.SqlClient.SqlTransaction transaction)
         {
-            return Procedures.SP_Warrenty_SelectAll(con, Transaction: transaction);
+            return Procedures.SP_Warrenty_SelectAll(con, transaction: transaction);
         }
         #endregion
 

@@ -1,6 +1,4 @@
 using System;
-using Z.Data.CSharp;
-using Z.BLL;
 
 namespace Z.Data
 {

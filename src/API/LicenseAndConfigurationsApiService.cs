@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Z.Data.Domains;
 using Z.Core.IO;
-using Z.Core;
 using System.Threading.Tasks;
 using System.Net.Http;
 using Z.Data.Model;

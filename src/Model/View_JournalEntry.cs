@@ -1,5 +1,4 @@
 using System;
-using Z.Core;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 

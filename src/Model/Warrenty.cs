@@ -1,5 +1,4 @@
 using System;
-using Z.Core;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;
 
