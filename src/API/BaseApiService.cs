@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Net.Http;
 using System.Net.Http.Headers;
 
@@ -11,7 +12,9 @@ namespace Z.Data.API
 
         public static void RunAsync()
         {
-            client.BaseAddress = new Uri("http://www.licensing-service.example/");
+            // The setting LicensingServiceAddress points the client elsewhere; without it the
+            // vendor's address stands.
+            client.BaseAddress = new Uri(ConfigurationManager.AppSettings["LicensingServiceAddress"] ?? "http://www.licensing-service.example/");
             client.DefaultRequestHeaders.Accept.Clear();
             client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
         }
