@@ -1,7 +1,9 @@
 using System;
+using System.Linq;
 using Xunit;
 using Z.Data.API;
 using Z.Data.Core;
+using Z.Data.Model;
 
 namespace Z.Data.Tests
 {
@@ -34,6 +36,32 @@ namespace Z.Data.Tests
             Assert.False(IsLicensed(new LicenseAndConfigurations { IsRegistered = true, RegistrationDate = now.AddDays(1), RegisteredToDate = now.AddDays(10), StartTrial = trialOver }));
             Assert.True(IsLicensed(new LicenseAndConfigurations { StartTrial = now.AddDays(-29) }));
             Assert.False(IsLicensed(new LicenseAndConfigurations { StartTrial = trialOver }));
+        }
+
+        [Fact]
+        public void C3_sales_are_exceeded_from_the_25th_invoice()
+        {
+            Given.SignedIn();
+            foreach (var invoice in SalesInvoiceHeaderRepository.GetAll())
+            {
+                SalesInvoiceHeaderRepository.Delete(invoice.Id);
+            }
+            var invoices = Enumerable.Range(1, 25).Select(i => new SalesInvoiceHeader { CustomerId = 1, Number = "C3-" + i, Date = DateTime.Today }).ToList();
+            try
+            {
+                SalesInvoiceHeaderRepository.InsertRange(invoices.Take(24).ToList());
+                Assert.False(LicenseAndConfigurationsApiService.IsSalesExceeded());
+                SalesInvoiceHeaderRepository.Insert(invoices[24]);
+                Assert.True(LicenseAndConfigurationsApiService.IsSalesExceeded());
+            }
+            finally
+            {
+                foreach (var invoice in SalesInvoiceHeaderRepository.Search(new sSalesInvoiceHeader { Number = "C3-" }))
+                {
+                    SalesInvoiceHeaderRepository.Delete(invoice.Id);
+                }
+                Given.SignedOut();
+            }
         }
     }
 }
