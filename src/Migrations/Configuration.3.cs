@@ -15,6 +15,7 @@ namespace Z.Data.Migrations
 
         protected override void Seed(AdvancedIAP_WinFormsEntities context)
         {
+            new DataInitializer.DataInitializer_v218().Seed();
         }
     }
 }

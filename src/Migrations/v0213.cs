@@ -28,7 +28,16 @@ namespace Z.Data.Migrations
         }
         
         /// <summary>
-        /// Only rolls back the rename; Up is in the other part of this partial class.
+        /// Renames the device-repair table Rep.Model to Rep.DeviceModel, the name the DeviceModel
+        /// entity maps to.
+        /// </summary>
+        public override void Up()
+        {
+            RenameTable(name: "Rep.Model", newName: "DeviceModel");
+        }
+        
+        /// <summary>
+        /// Only rolls back the rename that Up makes.
         /// </summary>
         public override void Down()
         {

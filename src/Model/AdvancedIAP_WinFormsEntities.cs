@@ -179,6 +179,11 @@ namespace Z.Data.Model
             // infer the pair, which may add a second foreign key column.
             modelBuilder.Entity<Stock>().HasMany(i => i.Stocks).WithOptional(
                     i => i.StockParent).HasForeignKey(c => c.StockParentId);
+
+            // Attribute.ProductAttributes goes through ProductAttribute's nullable Attribute_Id, as
+            // v218 creates the table. Without this, EF takes the plain AttributeId column as the key.
+            modelBuilder.Entity<Attribute>().HasMany(i => i.ProductAttributes).WithOptional()
+                .Map(m => m.MapKey("Attribute_Id"));
         }
     }
 }

@@ -33,6 +33,7 @@ namespace Z.Data.Model
             VendorProducts = new HashSet<VendorProduct>();
             Warrenties = new HashSet<Warrenty>();
             OpeningBalanceProducts = new HashSet<OpeningBalanceProduct>();
+            ProductAttributes = new HashSet<ProductAttribute>();
         }
 
         [Key]
@@ -150,5 +151,9 @@ namespace Z.Data.Model
         public ICollection<Stock> Stocks { get; set; }
         public ICollection<Warrenty> Warrenties { get; set; }
         public ICollection<OpeningBalanceProduct> OpeningBalanceProducts { get; set; }
+        /// <summary>
+        /// Reaches its rows through ProductAttribute's nullable bigint Product_Id column.
+        /// </summary>
+        public ICollection<ProductAttribute> ProductAttributes { get; set; }
     }
 }

@@ -5,7 +5,8 @@ namespace Z.Data.Model
 {
     /// <summary>
     /// Links a product to one AttributeValue, in the "prod" schema. Attribute.ProductAttributes
-    /// reaches these rows through AttributeId.
+    /// reaches these rows through the nullable Attribute_Id column (see the context's
+    /// OnModelCreating); AttributeId is a plain column.
     /// </summary>
     [Table("ProductAttribute", Schema = "prod")]
     public class ProductAttribute

@@ -1,4 +1,5 @@
 using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.SqlClient;
 using Z.Core.Db;
 
@@ -7,6 +8,7 @@ namespace Z.Data.Model
     /// <summary>
     /// A named product option. ProductDefault.ProductOptionId holds an Id of this type.
     /// </summary>
+    [Table("ProductOption", Schema = "prod")]
     public class ProductOption
     {
         [Key]

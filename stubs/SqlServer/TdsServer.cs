@@ -1,6 +1,7 @@
 // SQL Server stand-in for the tests and the example: not SQL Server; runs only the generated
 // CRUD procedures (SP_<Table>_<Op>) against one in-memory database. This file: the TDS 7.4
-// listener (PRELOGIN, LOGIN7, RPC, transaction-manager requests) that SqlClient talks to.
+// listener (PRELOGIN, LOGIN7, RPC, transaction-manager requests; of SQL text, only EF6's
+// engine-edition question) that SqlClient talks to.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -150,8 +151,21 @@ namespace Stubs.SqlServer
                 case SqlBatch:
                     {
                         var w = new TdsWriter();
-                        w.Error(new SqlErrorException(50000, "The SQL Server stand-in runs stored procedures only; it got SQL text."), ServerName);
-                        w.Done(0xFD, 0x02, 0, 0);
+                        if (IsEngineEditionQuery(body))
+                        {
+                            // EF6 asks this about the server before it builds a model or a
+                            // migration script; the answer is SQL Server Standard's (2).
+                            var rs = new ResultSet();
+                            rs.Columns.Add(new Column { Name = "", Type = ColType.Int });
+                            rs.Rows.Add(new object[] { 2 });
+                            w.ResultSet(rs, Collation);
+                            w.Done(0xFD, 0x10, 0xC1, 1); // DONE: DONE_COUNT, SELECT, 1 row
+                        }
+                        else
+                        {
+                            w.Error(new SqlErrorException(50000, "The SQL Server stand-in runs stored procedures only; it got SQL text."), ServerName);
+                            w.Done(0xFD, 0x02, 0, 0);
+                        }
                         Send(w);
                         return true;
                     }
@@ -168,6 +182,20 @@ namespace Stubs.SqlServer
                     Console.Error.WriteLine("SqlServerStandIn session " + Spid + ": unknown message type 0x" + type.ToString("X2"));
                     return false;
             }
+        }
+
+        // The one SQL text the stand-in answers: the server's engine edition, which EF6 reads
+        // (after the version from LOGINACK) to pick its provider manifest token.
+        private static bool IsEngineEditionQuery(byte[] body)
+        {
+            try
+            {
+                var r = new TdsReader(body);
+                SkipAllHeaders(r);
+                string text = Encoding.Unicode.GetString(body, r.Pos, body.Length - r.Pos).Trim();
+                return string.Equals(text, "select cast(serverproperty('EngineEdition') as int)", StringComparison.OrdinalIgnoreCase);
+            }
+            catch (Exception) { return false; }
         }
 
         // ---- PRELOGIN ----
