@@ -217,9 +217,8 @@ namespace Z.Data.Example
 
         static string DeviceRepair()
         {
-            // These procedures send no Name on insert (they key on it), so the name is set by an
-            // update. Their GetById and Delete send only @Name, which the stand-in (keyed on Id)
-            // refuses, so the example finds the records by search instead.
+            // These procedures send no Name on insert and key GetById and Delete on the name, so
+            // the name is set by an update.
             var type = DeviceTypeRepository.Insert(new DeviceType { Id = 1 });
             DeviceTypeRepository.Update(new DeviceType { Id = type.Id, Name = "Phone" });
             var model = DeviceModelRepository.Insert(new DeviceModel { Id = 1, DeviceTypeId = type.Id });
@@ -229,12 +228,15 @@ namespace Z.Data.Example
             order.Name = "R-1";
             order.Notes = "screen replaced";
             OrderRepository.Update(order);
+            ProblemRepository.Insert(new Problem { Id = 1 });
+            ProblemRepository.Update(new Problem { Id = 1, Name = "no signal" });
+            ProblemRepository.Delete("no signal");
 
             var found = DeviceModelRepository.Search(new sDeviceModel { Name = "Galaxy" }).Single();
             int ofModel = OrderRepository.Count(new sOrder { ModelId = (int)model.Id });
-            var stored = OrderRepository.Search(new sOrder { Name = "R-1" }).Single();
-            return string.Format("device type {0} '{1}', model {2} '{3}'; repair order '{4}' for '{5}' ({6} order(s) for the model), notes now '{7}'",
-                type.Id, DeviceTypeRepository.Search(new sDeviceType { Id = type.Id }).Single().Name, found.Id, found.Name, stored.Name, stored.ProblemExplain, ofModel, stored.Notes);
+            var stored = OrderRepository.GetById("R-1");
+            return string.Format("device type {0} '{1}', model {2} '{3}'; repair order '{4}' for '{5}' ({6} order(s) for the model), notes now '{7}'; problems after deleting 'no signal': {8}",
+                type.Id, DeviceTypeRepository.GetById("Phone").Name, found.Id, found.Name, stored.Name, stored.ProblemExplain, ofModel, stored.Notes, ProblemRepository.Count(new sProblem()));
         }
 
         static SalesInvoiceHeader Invoice(string number)

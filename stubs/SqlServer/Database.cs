@@ -162,10 +162,10 @@ namespace Stubs.SqlServer
                             rs.Rows.Add(new object[] { Filter(t, ps).Count() });
                             return rs;
                         }
-                    case "select_byid": return Result(t, Ordered(ById(t, RequireId(bare, ps))));
+                    case "select_byid": return Result(t, Ordered(ById(t, RequireKey(bare, ps))));
                     case "insert": return Insert(t, ps, tx);
                     case "update": return Update(t, ps, tx, RequireId(bare, ps));
-                    case "delete": Delete(t, tx, RequireId(bare, ps)); return null;
+                    case "delete": Delete(t, tx, RequireKey(bare, ps)); return null;
                 }
                 throw new InvalidOperationException(op);
             }
@@ -203,11 +203,18 @@ namespace Stubs.SqlServer
             return id;
         }
 
+        // Select_ByID and Delete take the row's key: @Id in the template; a procedure generated
+        // with another key column (the device-repair ones take @Name alone) is keyed on that.
+        private static Param RequireKey(string proc, IList<Param> ps)
+        {
+            return ps.Count == 1 ? ps[0] : RequireId(proc, ps);
+        }
+
         private static IEnumerable<Dictionary<string, object>> ById(Table t, Param id)
         {
-            if (id.Value == null) return Enumerable.Empty<Dictionary<string, object>>();
-            var col = t.ByName["Id"];
-            return t.Rows.Where(r => Equal(col, Get(r, "Id"), id.Value)).ToList();
+            Column col;
+            if (id.Value == null || !t.ByName.TryGetValue(id.Name, out col)) return Enumerable.Empty<Dictionary<string, object>>();
+            return t.Rows.Where(r => Equal(col, Get(r, col.Name), id.Value)).ToList();
         }
 
         private static object Get(Dictionary<string, object> row, string col)

@@ -272,7 +272,7 @@ namespace Z.Data.Tests
         public void A8_device_repair_orders()
         {
             // These procedures send the key the caller gives as @Id and take Name only on Update;
-            // their Select_ByID and Delete key on @Name, which the stand-in cannot run.
+            // their Select_ByID and Delete key on @Name.
             string tag = Tag();
             const long id = 801;
             DeviceTypeRepository.Insert(new DeviceType { Id = id });
@@ -283,6 +283,9 @@ namespace Z.Data.Tests
             Assert.Equal(id, DeviceTypeRepository.FirstOrDefault(new sDeviceType { Name = tag }).Id);
             Assert.Equal(2, DeviceModelRepository.Count(new sDeviceModel { DeviceTypeId = id }));
             Assert.Equal(id + 1, DeviceModelRepository.Search(new sDeviceModel { Name = "x13", DeviceTypeId = id }).Single().Id);
+            Assert.Equal(id, DeviceTypeRepository.GetById(tag + " Laptop").Id);
+            Assert.True(DeviceModelRepository.Delete(tag + " X13"));
+            Assert.Equal(1, DeviceModelRepository.Count(new sDeviceModel { DeviceTypeId = id }));
 
             using (var con = Open())
             using (var transaction = con.BeginTransaction())
