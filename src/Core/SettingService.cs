@@ -45,7 +45,7 @@ namespace Z.Data.Core
                     Description ="Sales Point"
                 },
                  new Setting(){
-                    Name = "LayoutFolderPath",
+                    Name = "LayoutReportFolderPath",
                     Value = null,
                     Type ="String",
                     Description ="Setting"
