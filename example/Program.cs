@@ -1,6 +1,6 @@
 // Z.Data's example: a short console program that uses the library the way the desktop
-// application's screens do (the repositories, the licensing service, the small lists), one job of
-// /work/shared/JOBS.md after another, printing one line per job. It runs against the stand-ins in
+// application's screens do (the repositories, the licensing service, the small lists), one job of the
+// library after another, printing one line per job. It runs against the stand-ins in
 // stubs/ (SQL Server on 127.0.0.1:14331, licence server on 127.0.0.1:14381; see App.config):
 // start it with `bash example/run`, which builds, starts both stand-ins and stops them at the end.
 // The part-B jobs (views, EF context, migrations, WorkContext.LoadUserData ...) need SQL Server
