@@ -1,3 +1,4 @@
+using System;
 using System.Net.Http;
 using Z.Core.IO;
 
@@ -9,7 +10,15 @@ namespace Z.Data.API
         {
             model.ApplicationId = 1;
             model.ComputerKey = SystemInfo.getSerialKey();
-            await client.PostAsJsonAsync("api/Customer/SendContactInfoAsync", model);
+            try
+            {
+                var response = await client.PostAsJsonAsync("api/Customer/SendContactInfoAsync", model);
+                response.EnsureSuccessStatusCode();
+            }
+            catch (Exception)
+            {
+                // Sending contact info is best-effort; failures must not terminate the application.
+            }
         }
     }
     public class ModelContact
