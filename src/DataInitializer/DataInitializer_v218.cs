@@ -1,6 +1,7 @@
 #region
 
 using System.Data.Entity;
+using System.Linq;
 using System.Threading.Tasks;
 using Z.Data.Model;
 
@@ -27,12 +28,12 @@ namespace Z.Data.DataInitializer
         /// Entry point of the step. The view is altered first because the View_Product procedures
         /// created later select from it and filter on its column names.
         /// </summary>
-        public async void Seed()
+        public void Seed()
         {
             // View_Product must expose StockTotalId, the StockTotal* columns and the
             // StoreAvailableQuantity columns before the SP_View_Product_* procedures that filter
             // on them are created.
-            await updateViews();
+            Task.Run(() => updateViews()).GetAwaiter().GetResult();
             // Recreates SP_RPT_ReceiptCash and the Product and View_Product procedures; every
             // batch drops and recreates, so running it twice leaves the same definitions.
             updateStoredProcedures();
@@ -45,7 +46,7 @@ namespace Z.Data.DataInitializer
         /// Adds the MenuStock role, bound to user 1, only when no UserRole already points to a role
         /// named MenuStock, so a repeated run inserts nothing.
         /// </summary>
-        private async void addUserToRole()
+        private void addUserToRole()
         {
             using (var _context = new AdvancedIAP_WinFormsEntities())
             {
@@ -53,7 +54,7 @@ namespace Z.Data.DataInitializer
                 // still counts as missing and a second Role row with the same name would be
                 // created.
                 if (
-                    !await _context.Set<UserRole>().AnyAsync(c => c.Role.Name == "MenuStock")
+                    !_context.Set<UserRole>().Any(c => c.Role.Name == "MenuStock")
                     )
                 {
                     // The Role is created inline with the link, so both rows are inserted by the
@@ -73,7 +74,7 @@ namespace Z.Data.DataInitializer
                     });
                     // Both new rows are written here in one save; if it fails, neither the Role
                     // nor the UserRole is stored.
-                    await _context.SaveChangesAsync();
+                    _context.SaveChanges();
                 }
             }
         }
@@ -233,7 +234,7 @@ namespace Z.Data.DataInitializer
                 // itself allows NULL. Each optional filter is skipped when its parameter is NULL;
                 // the date bounds are inclusive on both ends. Debit and Credit are taken from the
                 // accounted amounts, and rows are returned oldest first.
-                _context.Database.ExecuteSqlCommandAsync(
+                _context.Database.ExecuteSqlCommand(
                 @"ALTER PROCEDURE [dbo].[SP_RPT_ReceiptCash]
                 @CompanyID bigint ,
                 @WorkFieldID bigint = NULL,
@@ -294,7 +295,7 @@ namespace Z.Data.DataInitializer
                 // default to NULL. Update overwrites every column, including with NULL, and
                 // returns the row, which is an empty result when @Id does not exist. Delete
                 // removes only the row whose Id matches.
-                _context.Database.ExecuteSqlCommandAsync(
+                _context.Database.ExecuteSqlCommand(
                     @"
                 IF OBJECT_ID ( 'SP_Product_SelectAll', 'P' ) IS NOT NULL
                 DROP PROCEDURE SP_Product_SelectAll
@@ -1165,7 +1166,7 @@ namespace Z.Data.DataInitializer
                 // against values computed per row by the view's function, which is an exact float
                 // match. Count counts view rows, one per store, product and unit, not distinct
                 // products.
-                _context.Database.ExecuteSqlCommandAsync(
+                _context.Database.ExecuteSqlCommand(
                     @"
                 IF OBJECT_ID ( 'SP_View_Product_SelectAll', 'P' ) IS NOT NULL
                 DROP PROCEDURE SP_View_Product_SelectAll
