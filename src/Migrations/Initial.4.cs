@@ -186,6 +186,15 @@ namespace Z.Data.Migrations
         {
             DropForeignKey("dbo.EcController", "PermissionID", "dbo.EcRole");
             DropIndex("dbo.EcController", new[] { "PermissionID" });
+            DropTable("dbo.EcProductKeyWord");
+            DropTable("dbo.EcProductCategory");
+            DropTable("dbo.EcProduct");
+            DropTable("dbo.EcPrice");
+            DropTable("dbo.EcRole");
+            DropTable("dbo.EcController");
+            DropTable("dbo.Currency");
+            DropTable("dbo.Contact");
+            DropTable("dbo.ActionLog");
         }
     }
 }
