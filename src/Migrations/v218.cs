@@ -241,7 +241,8 @@ namespace Z.Data.Migrations {
 
 	                From acc.JournalEntryDetail
 	                inner join acc.JournalEntryHeader on acc.JournalEntryHeader.Id = acc.JournalEntryDetail.JournalEntryHeaderId
-	                Where acc.JournalEntryDetail.AccountChartId = @AccountChartId
+	                Where (acc.JournalEntryDetail.AccountChartId = @AccountChartId
+	                       OR (@BranchID IS NULL AND acc.JournalEntryDetail.AccountChartId in ( select case @UseCashier when 0 then com.Branch.MainCash_AccountChartId else com.Branch.ParentCash_AccountChartId end from com.Branch where com.Branch.Id = acc.JournalEntryHeader.BranchId )))
 	                AND (acc.JournalEntryHeader.[CompanyId] = @CompanyID OR @CompanyID IS NULL)
 	                AND (acc.JournalEntryHeader.[BranchId] = @BranchID OR @BranchID IS NULL)
 	                AND (acc.JournalEntryHeader.[WorkFieldId] = @WorkFieldID OR @WorkFieldID IS NULL)
@@ -1630,8 +1631,8 @@ namespace Z.Data.Migrations {
                 ");
             
             Sql(@"
-                delete from [com].[UserRole]
-				DBCC CHECKIDENT ('[com].[UserRole]', RESEED, 0)
+                delete from [com].[UserRole] where [UserId] = 1
+				DBCC CHECKIDENT ('[com].[UserRole]', RESEED)
                 Go
 
                     INSERT INTO [com].[UserRole] ([UserId] ,[RoleId] ,[Value])
