@@ -60,8 +60,8 @@ namespace Z.Data
 
         public static UserBranch Insert(UserBranch entity)
         {
-            entity.UserId = WorkContext.CurrentUser.UserID;
-            entity.BranchId = WorkContext.CurrentBranch.Id;
+            if (entity.UserId == 0) entity.UserId = WorkContext.CurrentUser.UserID;
+            if (entity.BranchId == 0) entity.BranchId = WorkContext.CurrentBranch.Id;
 
             return Procedures.SP_UserBranch_Insert(entity.UserId, entity.BranchId);
         }
@@ -69,8 +69,8 @@ namespace Z.Data
         public static UserBranch Insert(ref UserBranch entity)
         {
 
-            entity.UserId = WorkContext.CurrentUser.UserID;
-            entity.BranchId = WorkContext.CurrentBranch.Id;
+            if (entity.UserId == 0) entity.UserId = WorkContext.CurrentUser.UserID;
+            if (entity.BranchId == 0) entity.BranchId = WorkContext.CurrentBranch.Id;
 
 
             var result = Procedures.SP_UserBranch_Insert(entity.UserId, entity.BranchId);
@@ -87,8 +87,8 @@ namespace Z.Data
         public static UserBranch Insert(UserBranch entity, SqlConnection con, SqlTransaction transaction)
         {
 
-            entity.UserId = WorkContext.CurrentUser.UserID;
-            entity.BranchId = WorkContext.CurrentBranch.Id;
+            if (entity.UserId == 0) entity.UserId = WorkContext.CurrentUser.UserID;
+            if (entity.BranchId == 0) entity.BranchId = WorkContext.CurrentBranch.Id;
 
 
             var result = Procedures.SP_UserBranch_Insert(con, transaction, entity.UserId, entity.BranchId);
@@ -105,8 +105,8 @@ namespace Z.Data
         {
 
 
-            entity.UserId = WorkContext.CurrentUser.UserID;
-            entity.BranchId = WorkContext.CurrentBranch.Id;
+            if (entity.UserId == 0) entity.UserId = WorkContext.CurrentUser.UserID;
+            if (entity.BranchId == 0) entity.BranchId = WorkContext.CurrentBranch.Id;
 
             var result = Procedures.SP_UserBranch_Insert(con, transaction, entity.UserId, entity.BranchId);
 
