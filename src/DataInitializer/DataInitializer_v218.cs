@@ -229,11 +229,10 @@ namespace Z.Data.DataInitializer
                 // ALTER keeps the existing procedure and its permissions, so SP_RPT_ReceiptCash
                 // must already exist. @UseCashier is fixed at 0, so the account is always the
                 // branch's MainCash_AccountChartId; the commented-out lookup is not run. The
-                // account is read only for @BranchID. When @BranchID is NULL, @AccountChartId is
-                // NULL and the equality filter matches no rows, even though the branch filter
-                // itself allows NULL. Each optional filter is skipped when its parameter is NULL;
-                // the date bounds are inclusive on both ends. Debit and Credit are taken from the
-                // accounted amounts, and rows are returned oldest first.
+                // account is read only for @BranchID. When @BranchID is NULL, each row is matched
+                // against the cash account of its own branch. Each optional filter is skipped
+                // when its parameter is NULL; the date bounds are inclusive on both ends. Debit and
+                // Credit are taken from the accounted amounts, and rows are returned oldest first.
                 _context.Database.ExecuteSqlCommand(
                 @"ALTER PROCEDURE [dbo].[SP_RPT_ReceiptCash]
                 @CompanyID bigint ,
@@ -268,7 +267,8 @@ namespace Z.Data.DataInitializer
 
 	                From acc.JournalEntryDetail
 	                inner join acc.JournalEntryHeader on acc.JournalEntryHeader.Id = acc.JournalEntryDetail.JournalEntryHeaderId
-	                Where acc.JournalEntryDetail.AccountChartId = @AccountChartId
+	                Where (acc.JournalEntryDetail.AccountChartId = @AccountChartId
+	                       OR (@BranchID IS NULL AND acc.JournalEntryDetail.AccountChartId in ( select case @UseCashier when 0 then com.Branch.MainCash_AccountChartId else com.Branch.ParentCash_AccountChartId end from com.Branch where com.Branch.Id = acc.JournalEntryHeader.BranchId )))
 	                AND (acc.JournalEntryHeader.[CompanyId] = @CompanyID OR @CompanyID IS NULL)
 	                AND (acc.JournalEntryHeader.[BranchId] = @BranchID OR @BranchID IS NULL)
 	                AND (acc.JournalEntryHeader.[WorkFieldId] = @WorkFieldID OR @WorkFieldID IS NULL)
