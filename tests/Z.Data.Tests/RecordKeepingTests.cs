@@ -77,6 +77,10 @@ namespace Z.Data.Tests
             Assert.Equal(users[1].Id, clerk.Id);
             Assert.Equal(1, RoleRepository.Count(new sRole { Name = tag, Datatype = "System.Boolean" }));
 
+            // The signed-in admin gives the clerk access to another branch.
+            var access = UserBranchRepository.Insert(new UserBranch { UserId = clerk.Id, BranchId = BranchId + 1 });
+            Assert.Equal(new[] { clerk.Id, BranchId + 1 }, new[] { access.UserId, access.BranchId });
+
             SignedIn(clerk.Id);
             var userRole = UserRoleRepository.Insert(new UserRole { RoleId = role.Id, Value = "false" });
             userRole.Value = "true";
