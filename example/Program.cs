@@ -22,7 +22,8 @@ namespace Z.Data.Example
     {
         static int failed;
 
-        // Records the jobs share: the company, branch and store of A1, the products and unit of A5.
+        // Records the jobs share: the company, branch and store of the company set-up, the products
+        // and unit of the stock job.
         static Company company;
         static Branch branch;
         static Store store;
@@ -32,19 +33,19 @@ namespace Z.Data.Example
 
         public static int Main()
         {
-            Job("A1 company set-up", CompanySetUp);
-            Job("A2 users and permissions", UsersAndPermissions);
-            Job("A3 customers and sales", CustomersAndSales);
-            Job("A4 vendors and purchasing", VendorsAndPurchasing);
-            Job("A5 products and stock", ProductsAndStock);
-            Job("A6 accounting", Accounting);
-            Job("A7 staff", Staff);
-            Job("A8 device repair", DeviceRepair);
-            Job("A9 one unit of work", OneUnitOfWork);
-            Job("C1 fetch the licence", FetchLicence);
-            Job("C3 licence and trial checks", LicenceChecks);
-            Job("C4 send contact details", SendContactDetails);
-            Job("D1 control types list", ControlTypes);
+            Job("company set-up", CompanySetUp);
+            Job("users and permissions", UsersAndPermissions);
+            Job("customers and sales", CustomersAndSales);
+            Job("vendors and purchasing", VendorsAndPurchasing);
+            Job("products and stock", ProductsAndStock);
+            Job("accounting", Accounting);
+            Job("staff", Staff);
+            Job("device repair", DeviceRepair);
+            Job("one unit of work", OneUnitOfWork);
+            Job("fetch the licence", FetchLicence);
+            Job("licence and trial checks", LicenceChecks);
+            Job("send contact details", SendContactDetails);
+            Job("control types list", ControlTypes);
             Console.WriteLine(failed == 0 ? "all jobs done" : failed + " job(s) failed");
             return failed == 0 ? 0 : 1;
         }

@@ -24,7 +24,7 @@ namespace Z.Data.Tests
         }
 
         [Fact]
-        public void C3_is_licensed_follows_registration_and_trial()
+        public void Is_licensed_follows_registration_and_trial()
         {
             DateTime now = DateTime.Now;
             DateTime trialOver = now.AddDays(-31);
@@ -39,14 +39,14 @@ namespace Z.Data.Tests
         }
 
         [Fact]
-        public void C3_sales_are_exceeded_from_the_25th_invoice()
+        public void Sales_are_exceeded_from_the_25th_invoice()
         {
             Given.SignedIn();
             foreach (var invoice in SalesInvoiceHeaderRepository.GetAll())
             {
                 SalesInvoiceHeaderRepository.Delete(invoice.Id);
             }
-            var invoices = Enumerable.Range(1, 25).Select(i => new SalesInvoiceHeader { CustomerId = 1, Number = "C3-" + i, Date = DateTime.Today }).ToList();
+            var invoices = Enumerable.Range(1, 25).Select(i => new SalesInvoiceHeader { CustomerId = 1, Number = "Trial-" + i, Date = DateTime.Today }).ToList();
             try
             {
                 SalesInvoiceHeaderRepository.InsertRange(invoices.Take(24).ToList());
@@ -56,7 +56,7 @@ namespace Z.Data.Tests
             }
             finally
             {
-                foreach (var invoice in SalesInvoiceHeaderRepository.Search(new sSalesInvoiceHeader { Number = "C3-" }))
+                foreach (var invoice in SalesInvoiceHeaderRepository.Search(new sSalesInvoiceHeader { Number = "Trial-" }))
                 {
                     SalesInvoiceHeaderRepository.Delete(invoice.Id);
                 }

@@ -28,7 +28,7 @@ namespace Z.Data.Tests
         }
 
         [Fact]
-        public void C1_get_licence_posts_machine_identity_and_refusal_gives_none()
+        public void Get_licence_posts_machine_identity_and_refusal_gives_none()
         {
             LicenseAndConfigurations licence = LicenseAndConfigurationsApiService.GetAsync(7).Result;
 
@@ -41,7 +41,7 @@ namespace Z.Data.Tests
         }
 
         [Fact]
-        public void C2_save_to_disk_writes_the_licence_encrypted()
+        public void Save_to_disk_writes_the_licence_encrypted()
         {
             string file = Path.Combine(Path.GetDirectoryName(typeof(LicenseAndConfigurationsApiService).Assembly.Location), "Sysreg.FA_");
             File.Delete(file);
@@ -55,7 +55,7 @@ namespace Z.Data.Tests
         }
 
         [Fact]
-        public void C4_send_contact_info_posts_the_details_with_application_and_computer_key()
+        public void Send_contact_info_posts_the_details_with_application_and_computer_key()
         {
             CustomerApiService.SendContactInfoAsync(new ModelContact { Mail = "info@example.com", Telephone1 = "0123" });
 

@@ -7,7 +7,7 @@ namespace Z.Data.Tests
     public class ListsTests
     {
         [Fact]
-        public void D1_control_types_list_offers_a_pick_list_and_a_text()
+        public void Control_types_list_offers_a_pick_list_and_a_text()
         {
             var items = Lists.getControlTypesList();
 

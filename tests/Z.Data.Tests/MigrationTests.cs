@@ -9,7 +9,7 @@ namespace Z.Data.Tests
     public class MigrationTests
     {
         [Fact]
-        public void B5_migrator_lists_the_chain_in_order_and_scripts_Initial_first()
+        public void Migrator_lists_the_chain_in_order_and_scripts_Initial_first()
         {
             // EF asks the server its version and engine edition before it builds the model.
             Assert.NotNull(StandIns.SqlServer);

@@ -8,8 +8,9 @@ using static Z.Data.Tests.Given;
 namespace Z.Data.Tests
 {
     /// <summary>
-    /// Jobs A1-A8: each job's main repositories as the application calls them, on the SQL Server
-    /// stand-in. Every test keeps its rows apart from the others' by a tag in a name or number.
+    /// The record-keeping jobs: each job's main repositories as the application calls them, on the
+    /// SQL Server stand-in. Every test keeps its rows apart from the others' by a tag in a name or
+    /// number.
     /// </summary>
     [Collection("WorkContext")]
     public class RecordKeepingTests : IDisposable
@@ -25,7 +26,7 @@ namespace Z.Data.Tests
         }
 
         [Fact]
-        public void A1_companies_branches_and_stores()
+        public void Companies_branches_and_stores()
         {
             string tag = Tag();
             var company = new Company { Name = tag + " Trading", CurrencyId = 1, Country = "Egypt", BeginDate = Day };
@@ -62,7 +63,7 @@ namespace Z.Data.Tests
         }
 
         [Fact]
-        public void A2_users_roles_and_user_roles()
+        public void Users_roles_and_user_roles()
         {
             string tag = Tag();
             var users = UserRepository.InsertRange(new List<User>
@@ -95,7 +96,7 @@ namespace Z.Data.Tests
         }
 
         [Fact]
-        public void A3_customers_and_sales_invoices()
+        public void Customers_and_sales_invoices()
         {
             string tag = Tag();
             var customer = new Customer { Name = tag + " Ahmed", Date = Day, IsActive = true, Mobile1 = "0100" };
@@ -135,7 +136,7 @@ namespace Z.Data.Tests
         }
 
         [Fact]
-        public void A4_vendors_and_purchases()
+        public void Vendors_and_purchases()
         {
             string tag = Tag();
             var vendors = VendorRepository.InsertRange(new List<Vendor>
@@ -173,7 +174,7 @@ namespace Z.Data.Tests
         }
 
         [Fact]
-        public void A5_products_units_and_stock()
+        public void Products_units_and_stock()
         {
             string tag = Tag();
             var units = UnitRepository.InsertRange(new List<Unit>
@@ -206,7 +207,7 @@ namespace Z.Data.Tests
         }
 
         [Fact]
-        public void A6_accounts_and_journal_entries()
+        public void Accounts_and_journal_entries()
         {
             string tag = Tag();
             var cash = new AccountChart { Number = 1101, Name = tag + " Cash", Level = 2, IsDebit = true, IsActive = true, CreatedOn = Day };
@@ -251,7 +252,7 @@ namespace Z.Data.Tests
         }
 
         [Fact]
-        public void A7_employees_and_their_deductions()
+        public void Employees_and_their_deductions()
         {
             string tag = Tag();
             var employees = EmployeeRepository.InsertRange(new List<Employee> { Employee(tag + " Mona", Day), Employee(tag + " Hany", Day.AddMonths(6)) });
@@ -273,7 +274,7 @@ namespace Z.Data.Tests
         }
 
         [Fact]
-        public void A8_device_repair_orders()
+        public void Device_repair_orders()
         {
             // These procedures send the key the caller gives as @Id and take Name only on Update;
             // their Select_ByID and Delete key on @Name.

@@ -7,7 +7,7 @@ using static Z.Data.Tests.Given;
 namespace Z.Data.Tests
 {
     /// <summary>
-    /// Job A9: a customer, a sales invoice for them and its line written through three
+    /// One unit of work: a customer, a sales invoice for them and its line written through three
     /// repositories on one SqlConnection/SqlTransaction.
     /// </summary>
     [Collection("WorkContext")]
@@ -44,7 +44,7 @@ namespace Z.Data.Tests
         }
 
         [Fact]
-        public void A9_commit_keeps_every_row()
+        public void Commit_keeps_every_row()
         {
             string tag = Tag();
             long headerId;
@@ -58,7 +58,7 @@ namespace Z.Data.Tests
         }
 
         [Fact]
-        public void A9_rollback_keeps_no_row()
+        public void Rollback_keeps_no_row()
         {
             string tag = Tag();
             long headerId;
@@ -73,7 +73,7 @@ namespace Z.Data.Tests
         }
 
         [Fact]
-        public void A9_an_update_that_finds_no_row_rolls_back_the_earlier_inserts()
+        public void An_update_that_finds_no_row_rolls_back_the_earlier_inserts()
         {
             string tag = Tag();
             long headerId;
