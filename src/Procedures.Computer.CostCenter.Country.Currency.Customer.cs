@@ -13,11 +13,9 @@ namespace Z.Data
 //region "SP_Computer_Insert"
 public static Computer SP_Computer_Insert(int CompanyBanchId, string CpuNumber, bool IsActive, string Location, int BranchId)
 {
-    // The (object) cast on every value keeps the compiler on SqlParameter(string, object). Without
-    // it, a literal zero argument can bind to the (string, SqlDbType) overload and pass a type
-    // instead of a value. The type is inferred from the boxed value: int maps to Int, bool to Bit,
-    // and string to NVarChar.
-    return DbClass.ExecuteNonQuery<Computer>("SP_Computer_Insert", CommandType.StoredProcedure, new SqlParameter("@CompanyBanchId", (object)CompanyBanchId), new SqlParameter("@CpuNumber", (object)CpuNumber), new SqlParameter("@IsActive", (object)IsActive), new SqlParameter("@Location", (object)Location), new SqlParameter("@BranchId", (object)BranchId));
+    // Each parameter's type is inferred from its value: int maps to Int, bool to Bit, and string
+    // to NVarChar.
+    return DbClass.ExecuteNonQuery<Computer>("SP_Computer_Insert", CommandType.StoredProcedure, new SqlParameter("@CompanyBanchId", CompanyBanchId), new SqlParameter("@CpuNumber", CpuNumber), new SqlParameter("@IsActive", IsActive), new SqlParameter("@Location", Location), new SqlParameter("@BranchId", BranchId));
 }
 //endregion
 
@@ -27,7 +25,7 @@ public static Computer SP_Computer_Insert(SqlConnection con, SqlTransaction tran
     // rolls back with the caller's other work. The caller owns both objects and must keep them
     // open until done. The procedure name and parameter list must stay identical to the overload
     // above.
-    return DbClass.ExecuteNonQuery<Computer>(con, transaction, "SP_Computer_Insert", CommandType.StoredProcedure, new SqlParameter("@CompanyBanchId", (object)CompanyBanchId), new SqlParameter("@CpuNumber", (object)CpuNumber), new SqlParameter("@IsActive", (object)IsActive), new SqlParameter("@Location", (object)Location), new SqlParameter("@BranchId", (object)BranchId));
+    return DbClass.ExecuteNonQuery<Computer>(con, transaction, "SP_Computer_Insert", CommandType.StoredProcedure, new SqlParameter("@CompanyBanchId", CompanyBanchId), new SqlParameter("@CpuNumber", CpuNumber), new SqlParameter("@IsActive", IsActive), new SqlParameter("@Location", Location), new SqlParameter("@BranchId", BranchId));
 }
 
 //region "SP_Computer_Update"
@@ -36,25 +34,25 @@ public static Computer SP_Computer_Update(int Id, int CompanyBanchId, string Cpu
     // Every column is sent on update, so callers must supply current values for fields they do not
     // mean to change. CompanyBanchId and BranchId are separate parameters and both are always
     // sent.
-    return DbClass.ExecuteNonQuery<Computer>("SP_Computer_Update", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id), new SqlParameter("@CompanyBanchId", (object)CompanyBanchId), new SqlParameter("@CpuNumber", (object)CpuNumber), new SqlParameter("@IsActive", (object)IsActive), new SqlParameter("@Location", (object)Location), new SqlParameter("@BranchId", (object)BranchId));
+    return DbClass.ExecuteNonQuery<Computer>("SP_Computer_Update", CommandType.StoredProcedure, new SqlParameter("@Id", Id), new SqlParameter("@CompanyBanchId", CompanyBanchId), new SqlParameter("@CpuNumber", CpuNumber), new SqlParameter("@IsActive", IsActive), new SqlParameter("@Location", Location), new SqlParameter("@BranchId", BranchId));
 }
 //endregion
 
 public static Computer SP_Computer_Update(SqlConnection con, SqlTransaction transaction, int Id, int CompanyBanchId, string CpuNumber, bool IsActive, string Location, int BranchId)
 {
-    return DbClass.ExecuteNonQuery<Computer>(con, transaction, "SP_Computer_Update", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id), new SqlParameter("@CompanyBanchId", (object)CompanyBanchId), new SqlParameter("@CpuNumber", (object)CpuNumber), new SqlParameter("@IsActive", (object)IsActive), new SqlParameter("@Location", (object)Location), new SqlParameter("@BranchId", (object)BranchId));
+    return DbClass.ExecuteNonQuery<Computer>(con, transaction, "SP_Computer_Update", CommandType.StoredProcedure, new SqlParameter("@Id", Id), new SqlParameter("@CompanyBanchId", CompanyBanchId), new SqlParameter("@CpuNumber", CpuNumber), new SqlParameter("@IsActive", IsActive), new SqlParameter("@Location", Location), new SqlParameter("@BranchId", BranchId));
 }
 
 //region "SP_Computer_Delete"
 public static Computer SP_Computer_Delete(int Id)
 {
     // Only the key is sent. Effects on related rows depend on the procedure.
-    return DbClass.ExecuteNonQuery<Computer>("SP_Computer_Delete", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id));
+    return DbClass.ExecuteNonQuery<Computer>("SP_Computer_Delete", CommandType.StoredProcedure, new SqlParameter("@Id", Id));
 }
 //endregion
 public static Computer SP_Computer_Delete(SqlConnection con, SqlTransaction transaction, int Id)
 {
-    return DbClass.ExecuteNonQuery<Computer>(con, transaction, "SP_Computer_Delete", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id));
+    return DbClass.ExecuteNonQuery<Computer>(con, transaction, "SP_Computer_Delete", CommandType.StoredProcedure, new SqlParameter("@Id", Id));
 }
 
 		//endregion
@@ -74,7 +72,7 @@ public static List<CostCenter> SP_CostCenter_Select(int? Id = default(int?), str
     // DBNull.Value, and such a parameter is treated as not supplied. The procedure's own default
     // for that argument then applies. Callers who want to match a stored NULL cannot express that
     // through these arguments.
-    return DbClass.ExecuteQuery<CostCenter>("SP_CostCenter_Select", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id), new SqlParameter("@Name", (object)Name), new SqlParameter("@IsActive", (object)IsActive));
+    return DbClass.ExecuteQuery<CostCenter>("SP_CostCenter_Select", CommandType.StoredProcedure, new SqlParameter("@Id", Id), new SqlParameter("@Name", Name), new SqlParameter("@IsActive", IsActive));
 }
 
 /// <summary>
@@ -91,7 +89,7 @@ public static List<CostCenter> SP_CostCenter_SelectAll(SqlConnection con, SqlTra
 /// </summary>
 public static List<CostCenter> SP_CostCenter_Select(SqlConnection con, SqlTransaction transaction, int? Id = default(int?), string Name = default(string), long? IsActive = default(long?))
 {
-    return DbClass.ExecuteQuery<CostCenter>(con, transaction, "SP_CostCenter_Select", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id), new SqlParameter("@Name", (object)Name), new SqlParameter("@IsActive", (object)IsActive));
+    return DbClass.ExecuteQuery<CostCenter>(con, transaction, "SP_CostCenter_Select", CommandType.StoredProcedure, new SqlParameter("@Id", Id), new SqlParameter("@Name", Name), new SqlParameter("@IsActive", IsActive));
 }
 
 /// <summary>
@@ -100,12 +98,12 @@ public static List<CostCenter> SP_CostCenter_Select(SqlConnection con, SqlTransa
 /// </summary>
 public static List<CostCenter> SP_CostCenter_FirstOrDefault(int? Id = default(int?), string Name = default(string), long? IsActive = default(long?))
 {
-    return DbClass.ExecuteQuery<CostCenter>("SP_CostCenter_FirstOrDefault", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id), new SqlParameter("@Name", (object)Name), new SqlParameter("@IsActive", (object)IsActive));
+    return DbClass.ExecuteQuery<CostCenter>("SP_CostCenter_FirstOrDefault", CommandType.StoredProcedure, new SqlParameter("@Id", Id), new SqlParameter("@Name", Name), new SqlParameter("@IsActive", IsActive));
 }
 
 public static List<CostCenter> SP_CostCenter_FirstOrDefault(SqlConnection con, SqlTransaction transaction, int? Id = default(int?), string Name = default(string), long? IsActive = default(long?))
 {
-    return DbClass.ExecuteQuery<CostCenter>(con, transaction, "SP_CostCenter_FirstOrDefault", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id), new SqlParameter("@Name", (object)Name), new SqlParameter("@IsActive", (object)IsActive));
+    return DbClass.ExecuteQuery<CostCenter>(con, transaction, "SP_CostCenter_FirstOrDefault", CommandType.StoredProcedure, new SqlParameter("@Id", Id), new SqlParameter("@Name", Name), new SqlParameter("@IsActive", IsActive));
 }
 
 /// <summary>
@@ -116,7 +114,7 @@ public static int SP_CostCenter_Count(int? Id = default(int?), string Name = def
 {
     // The result is unboxed straight to int. The value must come back as a boxed Int32. A bigint
     // count, or a null or DBNull result, makes this cast throw instead of returning zero.
-    return (int)DbClass.ExecuteScalar("SP_CostCenter_Count", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id), new SqlParameter("@Name", (object)Name), new SqlParameter("@IsActive", (object)IsActive));
+    return (int)DbClass.ExecuteScalar("SP_CostCenter_Count", CommandType.StoredProcedure, new SqlParameter("@Id", Id), new SqlParameter("@Name", Name), new SqlParameter("@IsActive", IsActive));
 }
 
 /// <summary>
@@ -125,7 +123,7 @@ public static int SP_CostCenter_Count(int? Id = default(int?), string Name = def
 /// </summary>
 public static int SP_CostCenter_Count(SqlConnection con, SqlTransaction transaction, int? Id = default(int?), string Name = default(string), long? IsActive = default(long?))
 {
-    return (int)DbClass.ExecuteScalar(con, transaction, "SP_CostCenter_Count", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id), new SqlParameter("@Name", (object)Name), new SqlParameter("@IsActive", (object)IsActive));
+    return (int)DbClass.ExecuteScalar(con, transaction, "SP_CostCenter_Count", CommandType.StoredProcedure, new SqlParameter("@Id", Id), new SqlParameter("@Name", Name), new SqlParameter("@IsActive", IsActive));
 }
 
 /// <summary>
@@ -134,23 +132,23 @@ public static int SP_CostCenter_Count(SqlConnection con, SqlTransaction transact
 /// </summary>
 public static List<CostCenter> SP_CostCenter_Select_ByID(int Id)
 {
-    return DbClass.ExecuteQuery<CostCenter>("SP_CostCenter_Select_ByID", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id));
+    return DbClass.ExecuteQuery<CostCenter>("SP_CostCenter_Select_ByID", CommandType.StoredProcedure, new SqlParameter("@Id", Id));
 }
 public static List<CostCenter> SP_CostCenter_Select_ByID(SqlConnection con, SqlTransaction transaction, int Id)
 {
-    return DbClass.ExecuteQuery<CostCenter>(con, transaction, "SP_CostCenter_Select_ByID", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id));
+    return DbClass.ExecuteQuery<CostCenter>(con, transaction, "SP_CostCenter_Select_ByID", CommandType.StoredProcedure, new SqlParameter("@Id", Id));
 }
 /// <summary>
 /// Id is not sent. Any new key is produced on the database side.
 /// </summary>
 public static CostCenter SP_CostCenter_Insert(string Name, long IsActive)
 {
-    return DbClass.ExecuteNonQuery<CostCenter>("SP_CostCenter_Insert", CommandType.StoredProcedure, new SqlParameter("@Name", (object)Name), new SqlParameter("@IsActive", (object)IsActive));
+    return DbClass.ExecuteNonQuery<CostCenter>("SP_CostCenter_Insert", CommandType.StoredProcedure, new SqlParameter("@Name", Name), new SqlParameter("@IsActive", IsActive));
 }
 
 public static CostCenter SP_CostCenter_Insert(SqlConnection con, SqlTransaction transaction, string Name, long IsActive)
 {
-    return DbClass.ExecuteNonQuery<CostCenter>(con, transaction, "SP_CostCenter_Insert", CommandType.StoredProcedure, new SqlParameter("@Name", (object)Name), new SqlParameter("@IsActive", (object)IsActive));
+    return DbClass.ExecuteNonQuery<CostCenter>(con, transaction, "SP_CostCenter_Insert", CommandType.StoredProcedure, new SqlParameter("@Name", Name), new SqlParameter("@IsActive", IsActive));
 }
 /// <summary>
 /// Every field is sent. A caller changing one field must still pass the current values of the
@@ -158,12 +156,12 @@ public static CostCenter SP_CostCenter_Insert(SqlConnection con, SqlTransaction 
 /// </summary>
 public static CostCenter SP_CostCenter_Update(int Id, string Name, long IsActive)
 {
-    return DbClass.ExecuteNonQuery<CostCenter>("SP_CostCenter_Update", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id), new SqlParameter("@Name", (object)Name), new SqlParameter("@IsActive", (object)IsActive));
+    return DbClass.ExecuteNonQuery<CostCenter>("SP_CostCenter_Update", CommandType.StoredProcedure, new SqlParameter("@Id", Id), new SqlParameter("@Name", Name), new SqlParameter("@IsActive", IsActive));
 }
 
 public static CostCenter SP_CostCenter_Update(SqlConnection con, SqlTransaction transaction, int Id, string Name, long IsActive)
 {
-    return DbClass.ExecuteNonQuery<CostCenter>(con, transaction, "SP_CostCenter_Update", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id), new SqlParameter("@Name", (object)Name), new SqlParameter("@IsActive", (object)IsActive));
+    return DbClass.ExecuteNonQuery<CostCenter>(con, transaction, "SP_CostCenter_Update", CommandType.StoredProcedure, new SqlParameter("@Id", Id), new SqlParameter("@Name", Name), new SqlParameter("@IsActive", IsActive));
 }
 
 /// <summary>
@@ -172,11 +170,11 @@ public static CostCenter SP_CostCenter_Update(SqlConnection con, SqlTransaction 
 /// </summary>
 public static CostCenter SP_CostCenter_Delete(int Id)
 {
-    return DbClass.ExecuteNonQuery<CostCenter>("SP_CostCenter_Delete", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id));
+    return DbClass.ExecuteNonQuery<CostCenter>("SP_CostCenter_Delete", CommandType.StoredProcedure, new SqlParameter("@Id", Id));
 }
 public static CostCenter SP_CostCenter_Delete(SqlConnection con, SqlTransaction transaction, int Id)
 {
-    return DbClass.ExecuteNonQuery<CostCenter>(con, transaction, "SP_CostCenter_Delete", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id));
+    return DbClass.ExecuteNonQuery<CostCenter>(con, transaction, "SP_CostCenter_Delete", CommandType.StoredProcedure, new SqlParameter("@Id", Id));
 }
 
 		//endregion
@@ -190,7 +188,7 @@ public static List<Country> SP_Country_SelectAll()
 /// </summary>
 public static List<Country> SP_Country_Select(int? Id = default(int?), string Name = default(string))
 {
-    return DbClass.ExecuteQuery<Country>("SP_Country_Select", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id), new SqlParameter("@Name", (object)Name));
+    return DbClass.ExecuteQuery<Country>("SP_Country_Select", CommandType.StoredProcedure, new SqlParameter("@Id", Id), new SqlParameter("@Name", Name));
 }
 
 public static List<Country> SP_Country_SelectAll(SqlConnection con, SqlTransaction transaction)
@@ -199,7 +197,7 @@ public static List<Country> SP_Country_SelectAll(SqlConnection con, SqlTransacti
 }
 public static List<Country> SP_Country_Select(SqlConnection con, SqlTransaction transaction, int? Id = default(int?), string Name = default(string))
 {
-    return DbClass.ExecuteQuery<Country>(con, transaction, "SP_Country_Select", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id), new SqlParameter("@Name", (object)Name));
+    return DbClass.ExecuteQuery<Country>(con, transaction, "SP_Country_Select", CommandType.StoredProcedure, new SqlParameter("@Id", Id), new SqlParameter("@Name", Name));
 }
 
 /// <summary>
@@ -208,12 +206,12 @@ public static List<Country> SP_Country_Select(SqlConnection con, SqlTransaction 
 /// </summary>
 public static List<Country> SP_Country_FirstOrDefault(int? Id = default(int?), string Name = default(string))
 {
-    return DbClass.ExecuteQuery<Country>("SP_Country_FirstOrDefault", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id), new SqlParameter("@Name", (object)Name));
+    return DbClass.ExecuteQuery<Country>("SP_Country_FirstOrDefault", CommandType.StoredProcedure, new SqlParameter("@Id", Id), new SqlParameter("@Name", Name));
 }
 
 public static List<Country> SP_Country_FirstOrDefault(SqlConnection con, SqlTransaction transaction, int? Id = default(int?), string Name = default(string))
 {
-    return DbClass.ExecuteQuery<Country>(con, transaction, "SP_Country_FirstOrDefault", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id), new SqlParameter("@Name", (object)Name));
+    return DbClass.ExecuteQuery<Country>(con, transaction, "SP_Country_FirstOrDefault", CommandType.StoredProcedure, new SqlParameter("@Id", Id), new SqlParameter("@Name", Name));
 }
 
 /// <summary>
@@ -221,12 +219,12 @@ public static List<Country> SP_Country_FirstOrDefault(SqlConnection con, SqlTran
 /// </summary>
 public static int SP_Country_Count(int? Id = default(int?), string Name = default(string))
 {
-    return (int)DbClass.ExecuteScalar("SP_Country_Count", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id), new SqlParameter("@Name", (object)Name));
+    return (int)DbClass.ExecuteScalar("SP_Country_Count", CommandType.StoredProcedure, new SqlParameter("@Id", Id), new SqlParameter("@Name", Name));
 }
 
 public static int SP_Country_Count(SqlConnection con, SqlTransaction transaction, int? Id = default(int?), string Name = default(string))
 {
-    return (int)DbClass.ExecuteScalar(con, transaction, "SP_Country_Count", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id), new SqlParameter("@Name", (object)Name));
+    return (int)DbClass.ExecuteScalar(con, transaction, "SP_Country_Count", CommandType.StoredProcedure, new SqlParameter("@Id", Id), new SqlParameter("@Name", Name));
 }
 
 /// <summary>
@@ -234,20 +232,20 @@ public static int SP_Country_Count(SqlConnection con, SqlTransaction transaction
 /// </summary>
 public static List<Country> SP_Country_Select_ByID(int Id)
 {
-    return DbClass.ExecuteQuery<Country>("SP_Country_Select_ByID", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id));
+    return DbClass.ExecuteQuery<Country>("SP_Country_Select_ByID", CommandType.StoredProcedure, new SqlParameter("@Id", Id));
 }
 public static List<Country> SP_Country_Select_ByID(SqlConnection con, SqlTransaction transaction, int Id)
 {
-    return DbClass.ExecuteQuery<Country>(con, transaction, "SP_Country_Select_ByID", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id));
+    return DbClass.ExecuteQuery<Country>(con, transaction, "SP_Country_Select_ByID", CommandType.StoredProcedure, new SqlParameter("@Id", Id));
 }
 public static Country SP_Country_Insert(string Name)
 {
-    return DbClass.ExecuteNonQuery<Country>("SP_Country_Insert", CommandType.StoredProcedure, new SqlParameter("@Name", (object)Name));
+    return DbClass.ExecuteNonQuery<Country>("SP_Country_Insert", CommandType.StoredProcedure, new SqlParameter("@Name", Name));
 }
 
 public static Country SP_Country_Insert(SqlConnection con, SqlTransaction transaction, string Name)
 {
-    return DbClass.ExecuteNonQuery<Country>(con, transaction, "SP_Country_Insert", CommandType.StoredProcedure, new SqlParameter("@Name", (object)Name));
+    return DbClass.ExecuteNonQuery<Country>(con, transaction, "SP_Country_Insert", CommandType.StoredProcedure, new SqlParameter("@Name", Name));
 }
 /// <summary>
 /// Both Id and Name are always sent, so a null Name is omitted and the procedure default decides
@@ -255,21 +253,21 @@ public static Country SP_Country_Insert(SqlConnection con, SqlTransaction transa
 /// </summary>
 public static Country SP_Country_Update(int Id, string Name)
 {
-    return DbClass.ExecuteNonQuery<Country>("SP_Country_Update", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id), new SqlParameter("@Name", (object)Name));
+    return DbClass.ExecuteNonQuery<Country>("SP_Country_Update", CommandType.StoredProcedure, new SqlParameter("@Id", Id), new SqlParameter("@Name", Name));
 }
 
 public static Country SP_Country_Update(SqlConnection con, SqlTransaction transaction, int Id, string Name)
 {
-    return DbClass.ExecuteNonQuery<Country>(con, transaction, "SP_Country_Update", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id), new SqlParameter("@Name", (object)Name));
+    return DbClass.ExecuteNonQuery<Country>(con, transaction, "SP_Country_Update", CommandType.StoredProcedure, new SqlParameter("@Id", Id), new SqlParameter("@Name", Name));
 }
 
 public static Country SP_Country_Delete(int Id)
 {
-    return DbClass.ExecuteNonQuery<Country>("SP_Country_Delete", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id));
+    return DbClass.ExecuteNonQuery<Country>("SP_Country_Delete", CommandType.StoredProcedure, new SqlParameter("@Id", Id));
 }
 public static Country SP_Country_Delete(SqlConnection con, SqlTransaction transaction, int Id)
 {
-    return DbClass.ExecuteNonQuery<Country>(con, transaction, "SP_Country_Delete", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id));
+    return DbClass.ExecuteNonQuery<Country>(con, transaction, "SP_Country_Delete", CommandType.StoredProcedure, new SqlParameter("@Id", Id));
 }
 
 		//endregion
@@ -284,7 +282,7 @@ public static List<Currency> SP_Currency_SelectAll()
 /// </summary>
 public static List<Currency> SP_Currency_Select(int? Id = default(int?), string Name = default(string), string Symbol = default(string), bool? IsActive = default(bool?))
 {
-    return DbClass.ExecuteQuery<Currency>("SP_Currency_Select", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id), new SqlParameter("@Name", (object)Name), new SqlParameter("@Symbol", (object)Symbol), new SqlParameter("@IsActive", (object)IsActive));
+    return DbClass.ExecuteQuery<Currency>("SP_Currency_Select", CommandType.StoredProcedure, new SqlParameter("@Id", Id), new SqlParameter("@Name", Name), new SqlParameter("@Symbol", Symbol), new SqlParameter("@IsActive", IsActive));
 }
 
 public static List<Currency> SP_Currency_SelectAll(SqlConnection con, SqlTransaction transaction)
@@ -293,7 +291,7 @@ public static List<Currency> SP_Currency_SelectAll(SqlConnection con, SqlTransac
 }
 public static List<Currency> SP_Currency_Select(SqlConnection con, SqlTransaction transaction, int? Id = default(int?), string Name = default(string), string Symbol = default(string), bool? IsActive = default(bool?))
 {
-    return DbClass.ExecuteQuery<Currency>(con, transaction, "SP_Currency_Select", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id), new SqlParameter("@Name", (object)Name), new SqlParameter("@Symbol", (object)Symbol), new SqlParameter("@IsActive", (object)IsActive));
+    return DbClass.ExecuteQuery<Currency>(con, transaction, "SP_Currency_Select", CommandType.StoredProcedure, new SqlParameter("@Id", Id), new SqlParameter("@Name", Name), new SqlParameter("@Symbol", Symbol), new SqlParameter("@IsActive", IsActive));
 }
 
 /// <summary>
@@ -301,12 +299,12 @@ public static List<Currency> SP_Currency_Select(SqlConnection con, SqlTransactio
 /// </summary>
 public static List<Currency> SP_Currency_FirstOrDefault(int? Id = default(int?), string Name = default(string), string Symbol = default(string), bool? IsActive = default(bool?))
 {
-    return DbClass.ExecuteQuery<Currency>("SP_Currency_FirstOrDefault", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id), new SqlParameter("@Name", (object)Name), new SqlParameter("@Symbol", (object)Symbol), new SqlParameter("@IsActive", (object)IsActive));
+    return DbClass.ExecuteQuery<Currency>("SP_Currency_FirstOrDefault", CommandType.StoredProcedure, new SqlParameter("@Id", Id), new SqlParameter("@Name", Name), new SqlParameter("@Symbol", Symbol), new SqlParameter("@IsActive", IsActive));
 }
 
 public static List<Currency> SP_Currency_FirstOrDefault(SqlConnection con, SqlTransaction transaction, int? Id = default(int?), string Name = default(string), string Symbol = default(string), bool? IsActive = default(bool?))
 {
-    return DbClass.ExecuteQuery<Currency>(con, transaction, "SP_Currency_FirstOrDefault", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id), new SqlParameter("@Name", (object)Name), new SqlParameter("@Symbol", (object)Symbol), new SqlParameter("@IsActive", (object)IsActive));
+    return DbClass.ExecuteQuery<Currency>(con, transaction, "SP_Currency_FirstOrDefault", CommandType.StoredProcedure, new SqlParameter("@Id", Id), new SqlParameter("@Name", Name), new SqlParameter("@Symbol", Symbol), new SqlParameter("@IsActive", IsActive));
 }
 
 /// <summary>
@@ -314,21 +312,21 @@ public static List<Currency> SP_Currency_FirstOrDefault(SqlConnection con, SqlTr
 /// </summary>
 public static int SP_Currency_Count(int? Id = default(int?), string Name = default(string), string Symbol = default(string), bool? IsActive = default(bool?))
 {
-    return (int)DbClass.ExecuteScalar("SP_Currency_Count", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id), new SqlParameter("@Name", (object)Name), new SqlParameter("@Symbol", (object)Symbol), new SqlParameter("@IsActive", (object)IsActive));
+    return (int)DbClass.ExecuteScalar("SP_Currency_Count", CommandType.StoredProcedure, new SqlParameter("@Id", Id), new SqlParameter("@Name", Name), new SqlParameter("@Symbol", Symbol), new SqlParameter("@IsActive", IsActive));
 }
 
 public static int SP_Currency_Count(SqlConnection con, SqlTransaction transaction, int? Id = default(int?), string Name = default(string), string Symbol = default(string), bool? IsActive = default(bool?))
 {
-    return (int)DbClass.ExecuteScalar(con, transaction, "SP_Currency_Count", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id), new SqlParameter("@Name", (object)Name), new SqlParameter("@Symbol", (object)Symbol), new SqlParameter("@IsActive", (object)IsActive));
+    return (int)DbClass.ExecuteScalar(con, transaction, "SP_Currency_Count", CommandType.StoredProcedure, new SqlParameter("@Id", Id), new SqlParameter("@Name", Name), new SqlParameter("@Symbol", Symbol), new SqlParameter("@IsActive", IsActive));
 }
 
 public static List<Currency> SP_Currency_Select_ByID(int Id)
 {
-    return DbClass.ExecuteQuery<Currency>("SP_Currency_Select_ByID", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id));
+    return DbClass.ExecuteQuery<Currency>("SP_Currency_Select_ByID", CommandType.StoredProcedure, new SqlParameter("@Id", Id));
 }
 public static List<Currency> SP_Currency_Select_ByID(SqlConnection con, SqlTransaction transaction, int Id)
 {
-    return DbClass.ExecuteQuery<Currency>(con, transaction, "SP_Currency_Select_ByID", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id));
+    return DbClass.ExecuteQuery<Currency>(con, transaction, "SP_Currency_Select_ByID", CommandType.StoredProcedure, new SqlParameter("@Id", Id));
 }
 /// <summary>
 /// IsActive is a plain bool here, so it is always sent, unlike the optional bool? filter on the
@@ -336,33 +334,33 @@ public static List<Currency> SP_Currency_Select_ByID(SqlConnection con, SqlTrans
 /// </summary>
 public static Currency SP_Currency_Insert(string Name, string Symbol, bool IsActive)
 {
-    return DbClass.ExecuteNonQuery<Currency>("SP_Currency_Insert", CommandType.StoredProcedure, new SqlParameter("@Name", (object)Name), new SqlParameter("@Symbol", (object)Symbol), new SqlParameter("@IsActive", (object)IsActive));
+    return DbClass.ExecuteNonQuery<Currency>("SP_Currency_Insert", CommandType.StoredProcedure, new SqlParameter("@Name", Name), new SqlParameter("@Symbol", Symbol), new SqlParameter("@IsActive", IsActive));
 }
 
 public static Currency SP_Currency_Insert(SqlConnection con, SqlTransaction transaction, string Name, string Symbol, bool IsActive)
 {
-    return DbClass.ExecuteNonQuery<Currency>(con, transaction, "SP_Currency_Insert", CommandType.StoredProcedure, new SqlParameter("@Name", (object)Name), new SqlParameter("@Symbol", (object)Symbol), new SqlParameter("@IsActive", (object)IsActive));
+    return DbClass.ExecuteNonQuery<Currency>(con, transaction, "SP_Currency_Insert", CommandType.StoredProcedure, new SqlParameter("@Name", Name), new SqlParameter("@Symbol", Symbol), new SqlParameter("@IsActive", IsActive));
 }
 /// <summary>
 /// All columns are sent, so omitted knowledge of current values overwrites them.
 /// </summary>
 public static Currency SP_Currency_Update(int Id, string Name, string Symbol, bool IsActive)
 {
-    return DbClass.ExecuteNonQuery<Currency>("SP_Currency_Update", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id), new SqlParameter("@Name", (object)Name), new SqlParameter("@Symbol", (object)Symbol), new SqlParameter("@IsActive", (object)IsActive));
+    return DbClass.ExecuteNonQuery<Currency>("SP_Currency_Update", CommandType.StoredProcedure, new SqlParameter("@Id", Id), new SqlParameter("@Name", Name), new SqlParameter("@Symbol", Symbol), new SqlParameter("@IsActive", IsActive));
 }
 
 public static Currency SP_Currency_Update(SqlConnection con, SqlTransaction transaction, int Id, string Name, string Symbol, bool IsActive)
 {
-    return DbClass.ExecuteNonQuery<Currency>(con, transaction, "SP_Currency_Update", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id), new SqlParameter("@Name", (object)Name), new SqlParameter("@Symbol", (object)Symbol), new SqlParameter("@IsActive", (object)IsActive));
+    return DbClass.ExecuteNonQuery<Currency>(con, transaction, "SP_Currency_Update", CommandType.StoredProcedure, new SqlParameter("@Id", Id), new SqlParameter("@Name", Name), new SqlParameter("@Symbol", Symbol), new SqlParameter("@IsActive", IsActive));
 }
 
 public static Currency SP_Currency_Delete(int Id)
 {
-    return DbClass.ExecuteNonQuery<Currency>("SP_Currency_Delete", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id));
+    return DbClass.ExecuteNonQuery<Currency>("SP_Currency_Delete", CommandType.StoredProcedure, new SqlParameter("@Id", Id));
 }
 public static Currency SP_Currency_Delete(SqlConnection con, SqlTransaction transaction, int Id)
 {
-    return DbClass.ExecuteNonQuery<Currency>(con, transaction, "SP_Currency_Delete", CommandType.StoredProcedure, new SqlParameter("@Id", (object)Id));
+    return DbClass.ExecuteNonQuery<Currency>(con, transaction, "SP_Currency_Delete", CommandType.StoredProcedure, new SqlParameter("@Id", Id));
 }
 
 		//endregion

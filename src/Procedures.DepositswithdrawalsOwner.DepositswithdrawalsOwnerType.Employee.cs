@@ -34,13 +34,13 @@ namespace Z.Data
             // the scalar comes back null or as any type other than int, such as bigint or decimal.
             return (int)Z.Core.Db.DbClass.ExecuteScalar("SP_DepositswithdrawalsOwner_Count",
                 CommandType.StoredProcedure,
-                new SqlParameter("@Id", (object)Id),
-                new SqlParameter("@Date_From", (object)Date_From),
-                new SqlParameter("@Date_To", (object)Date_To),
-                new SqlParameter("@Amount", (object)Amount),
-                new SqlParameter("@DepositswithdrawalsOwnerTypeId", (object)DepositswithdrawalsOwnerTypeId),
-                new SqlParameter("@Description", (object)Description),
-                new SqlParameter("@Number", (object)Number)
+                new SqlParameter("@Id", Id),
+                new SqlParameter("@Date_From", Date_From),
+                new SqlParameter("@Date_To", Date_To),
+                new SqlParameter("@Amount", Amount),
+                new SqlParameter("@DepositswithdrawalsOwnerTypeId", DepositswithdrawalsOwnerTypeId),
+                new SqlParameter("@Description", Description),
+                new SqlParameter("@Number", Number)
             );
         }
         /// <summary>
@@ -61,13 +61,13 @@ namespace Z.Data
             // the overload without a connection.
             return (int)Z.Core.Db.DbClass.ExecuteScalar(con, transaction, "SP_DepositswithdrawalsOwner_Count",
                 CommandType.StoredProcedure,
-                new SqlParameter("@Id", (object)Id),
-                new SqlParameter("@Date_From", (object)Date_From),
-                new SqlParameter("@Date_To", (object)Date_To),
-                new SqlParameter("@Amount", (object)Amount),
-                new SqlParameter("@DepositswithdrawalsOwnerTypeId", (object)DepositswithdrawalsOwnerTypeId),
-                new SqlParameter("@Description", (object)Description),
-                new SqlParameter("@Number", (object)Number)
+                new SqlParameter("@Id", Id),
+                new SqlParameter("@Date_From", Date_From),
+                new SqlParameter("@Date_To", Date_To),
+                new SqlParameter("@Amount", Amount),
+                new SqlParameter("@DepositswithdrawalsOwnerTypeId", DepositswithdrawalsOwnerTypeId),
+                new SqlParameter("@Description", Description),
+                new SqlParameter("@Number", Number)
             );
         }
 
@@ -82,7 +82,7 @@ namespace Z.Data
             // here. The Id is a non-nullable int, so @Id is always sent.
             return Z.Core.Db.DbClass.ExecuteQuery<DepositswithdrawalsOwner>("SP_DepositswithdrawalsOwner_Select_ByID", 
                 CommandType.StoredProcedure,
-                new SqlParameter("@Id", (object)Id)
+                new SqlParameter("@Id", Id)
             );
         }
         /// <summary>
@@ -95,7 +95,7 @@ namespace Z.Data
             // inserted or changed are visible here.
             return Z.Core.Db.DbClass.ExecuteQuery<DepositswithdrawalsOwner>(con, transaction, "SP_DepositswithdrawalsOwner_Select_ByID", 
                 CommandType.StoredProcedure,
-                new SqlParameter("@Id", (object)Id)
+                new SqlParameter("@Id", Id)
             );
         }
         /// <summary>
@@ -114,11 +114,11 @@ namespace Z.Data
             // fractional money values reach the database with floating-point rounding.
             return Z.Core.Db.DbClass.ExecuteNonQuery<DepositswithdrawalsOwner>("SP_DepositswithdrawalsOwner_Insert",
                 CommandType.StoredProcedure,
-                new SqlParameter("@Date", (object)Date),
-                new SqlParameter("@Amount", (object)Amount),
-                new SqlParameter("@DepositswithdrawalsOwnerTypeId", (object)DepositswithdrawalsOwnerTypeId),
-                new SqlParameter("@Description", (object)Description),
-                new SqlParameter("@Number", (object)Number)
+                new SqlParameter("@Date", Date),
+                new SqlParameter("@Amount", Amount),
+                new SqlParameter("@DepositswithdrawalsOwnerTypeId", DepositswithdrawalsOwnerTypeId),
+                new SqlParameter("@Description", Description),
+                new SqlParameter("@Number", Number)
             );
         }
 		/// <summary>
@@ -135,11 +135,11 @@ namespace Z.Data
             // row is undone even though this call has already returned.
             return Z.Core.Db.DbClass.ExecuteNonQuery<DepositswithdrawalsOwner>(con, transaction, "SP_DepositswithdrawalsOwner_Insert", 
                 CommandType.StoredProcedure,
-                new SqlParameter("@Date", (object)Date),
-                new SqlParameter("@Amount", (object)Amount),
-                new SqlParameter("@DepositswithdrawalsOwnerTypeId", (object)DepositswithdrawalsOwnerTypeId),
-                new SqlParameter("@Description", (object)Description),
-                new SqlParameter("@Number", (object)Number)
+                new SqlParameter("@Date", Date),
+                new SqlParameter("@Amount", Amount),
+                new SqlParameter("@DepositswithdrawalsOwnerTypeId", DepositswithdrawalsOwnerTypeId),
+                new SqlParameter("@Description", Description),
+                new SqlParameter("@Number", Number)
             );
         }
         /// <summary>
@@ -158,12 +158,12 @@ namespace Z.Data
             // becomes NULL depends on the procedure's default.
             return Z.Core.Db.DbClass.ExecuteNonQuery<DepositswithdrawalsOwner>("SP_DepositswithdrawalsOwner_Update",
                 CommandType.StoredProcedure,
-                new SqlParameter("@Id", (object)Id),
-                new SqlParameter("@Date", (object)Date),
-                new SqlParameter("@Amount", (object)Amount),
-                new SqlParameter("@DepositswithdrawalsOwnerTypeId", (object)DepositswithdrawalsOwnerTypeId),
-                new SqlParameter("@Description", (object)Description),
-                new SqlParameter("@Number", (object)Number)
+                new SqlParameter("@Id", Id),
+                new SqlParameter("@Date", Date),
+                new SqlParameter("@Amount", Amount),
+                new SqlParameter("@DepositswithdrawalsOwnerTypeId", DepositswithdrawalsOwnerTypeId),
+                new SqlParameter("@Description", Description),
+                new SqlParameter("@Number", Number)
             );
         }
         /// <summary>
@@ -181,12 +181,12 @@ namespace Z.Data
             // the overload without a connection, because both call the same procedure.
             return Z.Core.Db.DbClass.ExecuteNonQuery<DepositswithdrawalsOwner>(con, transaction, "SP_DepositswithdrawalsOwner_Update", 
                 CommandType.StoredProcedure,
-                new SqlParameter("@Id", (object)Id),
-                new SqlParameter("@Date", (object)Date),
-                new SqlParameter("@Amount", (object)Amount),
-                new SqlParameter("@DepositswithdrawalsOwnerTypeId", (object)DepositswithdrawalsOwnerTypeId),
-                new SqlParameter("@Description", (object)Description),
-                new SqlParameter("@Number", (object)Number)
+                new SqlParameter("@Id", Id),
+                new SqlParameter("@Date", Date),
+                new SqlParameter("@Amount", Amount),
+                new SqlParameter("@DepositswithdrawalsOwnerTypeId", DepositswithdrawalsOwnerTypeId),
+                new SqlParameter("@Description", Description),
+                new SqlParameter("@Number", Number)
             );
         }
         /// <summary>
@@ -200,7 +200,7 @@ namespace Z.Data
             // the database, not by this method.
             return Z.Core.Db.DbClass.ExecuteNonQuery<DepositswithdrawalsOwner>("SP_DepositswithdrawalsOwner_Delete",
                 CommandType.StoredProcedure,
-                new SqlParameter("@Id", (object)Id)
+                new SqlParameter("@Id", Id)
             );
         }
         /// <summary>
@@ -213,7 +213,7 @@ namespace Z.Data
             // row.
             return Z.Core.Db.DbClass.ExecuteNonQuery<DepositswithdrawalsOwner>(con, transaction, "SP_DepositswithdrawalsOwner_Delete", 
                 CommandType.StoredProcedure,
-                new SqlParameter("@Id", (object)Id)
+                new SqlParameter("@Id", Id)
             );
         }
         #endregion
@@ -244,8 +244,8 @@ namespace Z.Data
             // that filter applies. Passing both as null is expected to return the unfiltered list.
             return Z.Core.Db.DbClass.ExecuteQuery<DepositswithdrawalsOwnerType>("SP_DepositswithdrawalsOwnerType_Select",
                 CommandType.StoredProcedure,
-                new SqlParameter("@Id", (object)Id),
-                new SqlParameter("@Name", (object)Name)
+                new SqlParameter("@Id", Id),
+                new SqlParameter("@Name", Name)
             );
         }
         /// <summary>
@@ -270,8 +270,8 @@ namespace Z.Data
             // Same filtered read inside the caller's transaction.
             return Z.Core.Db.DbClass.ExecuteQuery<DepositswithdrawalsOwnerType>(con, transaction, "SP_DepositswithdrawalsOwnerType_Select", 
                 CommandType.StoredProcedure,
-                new SqlParameter("@Id", (object)Id),
-                new SqlParameter("@Name", (object)Name)
+                new SqlParameter("@Id", Id),
+                new SqlParameter("@Name", Name)
             );
         }
         /// <summary>
@@ -285,8 +285,8 @@ namespace Z.Data
             // row is up to the procedure, and callers must still handle zero or more entries.
             return Z.Core.Db.DbClass.ExecuteQuery<DepositswithdrawalsOwnerType>("SP_DepositswithdrawalsOwnerType_FirstOrDefault",
                 CommandType.StoredProcedure,
-                new SqlParameter("@Id", (object)Id),
-                new SqlParameter("@Name", (object)Name)
+                new SqlParameter("@Id", Id),
+                new SqlParameter("@Name", Name)
             );
         }
         /// <summary>
@@ -300,8 +300,8 @@ namespace Z.Data
             // and it also returns a list.
             return Z.Core.Db.DbClass.ExecuteQuery<DepositswithdrawalsOwnerType>(con, transaction, "SP_DepositswithdrawalsOwnerType_FirstOrDefault", 
                 CommandType.StoredProcedure,
-                new SqlParameter("@Id", (object)Id),
-                new SqlParameter("@Name", (object)Name)
+                new SqlParameter("@Id", Id),
+                new SqlParameter("@Name", Name)
             );
         }
         /// <summary>
@@ -315,8 +315,8 @@ namespace Z.Data
             // throws if the procedure returns null or a non-int type.
             return (int)Z.Core.Db.DbClass.ExecuteScalar("SP_DepositswithdrawalsOwnerType_Count",
                 CommandType.StoredProcedure,
-                new SqlParameter("@Id", (object)Id),
-                new SqlParameter("@Name", (object)Name)
+                new SqlParameter("@Id", Id),
+                new SqlParameter("@Name", Name)
             );
         }
         /// <summary>
@@ -330,8 +330,8 @@ namespace Z.Data
             // by that transaction.
             return (int)Z.Core.Db.DbClass.ExecuteScalar(con, transaction, "SP_DepositswithdrawalsOwnerType_Count",
                 CommandType.StoredProcedure,
-                new SqlParameter("@Id", (object)Id),
-                new SqlParameter("@Name", (object)Name)
+                new SqlParameter("@Id", Id),
+                new SqlParameter("@Name", Name)
             );
         }
 
@@ -344,7 +344,7 @@ namespace Z.Data
             // The result is a list. A missing Id yields whatever ExecuteQuery returns for no rows.
             return Z.Core.Db.DbClass.ExecuteQuery<DepositswithdrawalsOwnerType>("SP_DepositswithdrawalsOwnerType_Select_ByID", 
                 CommandType.StoredProcedure,
-                new SqlParameter("@Id", (object)Id)
+                new SqlParameter("@Id", Id)
             );
         }
         /// <summary>
@@ -356,7 +356,7 @@ namespace Z.Data
             // Same lookup inside the caller's transaction.
             return Z.Core.Db.DbClass.ExecuteQuery<DepositswithdrawalsOwnerType>(con, transaction, "SP_DepositswithdrawalsOwnerType_Select_ByID", 
                 CommandType.StoredProcedure,
-                new SqlParameter("@Id", (object)Id)
+                new SqlParameter("@Id", Id)
             );
         }
         /// <summary>
@@ -369,7 +369,7 @@ namespace Z.Data
             // procedure has none. Any rule about duplicate names is enforced only in the database.
             return Z.Core.Db.DbClass.ExecuteNonQuery<DepositswithdrawalsOwnerType>("SP_DepositswithdrawalsOwnerType_Insert",
                 CommandType.StoredProcedure,
-                new SqlParameter("@Name", (object)Name)
+                new SqlParameter("@Name", Name)
             );
         }
 		/// <summary>
@@ -381,7 +381,7 @@ namespace Z.Data
             // Same insert in the caller's transaction.
             return Z.Core.Db.DbClass.ExecuteNonQuery<DepositswithdrawalsOwnerType>(con, transaction, "SP_DepositswithdrawalsOwnerType_Insert", 
                 CommandType.StoredProcedure,
-                new SqlParameter("@Name", (object)Name)
+                new SqlParameter("@Name", Name)
             );
         }
         /// <summary>
@@ -394,8 +394,8 @@ namespace Z.Data
             // Id is always sent. A null Name is omitted rather than written as NULL.
             return Z.Core.Db.DbClass.ExecuteNonQuery<DepositswithdrawalsOwnerType>("SP_DepositswithdrawalsOwnerType_Update",
                 CommandType.StoredProcedure,
-                new SqlParameter("@Id", (object)Id),
-                new SqlParameter("@Name", (object)Name)
+                new SqlParameter("@Id", Id),
+                new SqlParameter("@Name", Name)
             );
         }
         /// <summary>
@@ -408,8 +408,8 @@ namespace Z.Data
             // Same update in the caller's transaction.
             return Z.Core.Db.DbClass.ExecuteNonQuery<DepositswithdrawalsOwnerType>(con, transaction, "SP_DepositswithdrawalsOwnerType_Update", 
                 CommandType.StoredProcedure,
-                new SqlParameter("@Id", (object)Id),
-                new SqlParameter("@Name", (object)Name)
+                new SqlParameter("@Id", Id),
+                new SqlParameter("@Name", Name)
             );
         }
         /// <summary>
@@ -423,7 +423,7 @@ namespace Z.Data
             // constraints.
             return Z.Core.Db.DbClass.ExecuteNonQuery<DepositswithdrawalsOwnerType>("SP_DepositswithdrawalsOwnerType_Delete",
                 CommandType.StoredProcedure,
-                new SqlParameter("@Id", (object)Id)
+                new SqlParameter("@Id", Id)
             );
         }
         /// <summary>
@@ -436,7 +436,7 @@ namespace Z.Data
             // in this transaction, do that first so any foreign-key check passes.
             return Z.Core.Db.DbClass.ExecuteNonQuery<DepositswithdrawalsOwnerType>(con, transaction, "SP_DepositswithdrawalsOwnerType_Delete", 
                 CommandType.StoredProcedure,
-                new SqlParameter("@Id", (object)Id)
+                new SqlParameter("@Id", Id)
             );
         }
         #endregion
@@ -531,68 +531,68 @@ namespace Z.Data
             // name, so a misspelled name fails at run time, not at compile time.
             return Z.Core.Db.DbClass.ExecuteQuery<Employee>("SP_Employee_Select",
                 CommandType.StoredProcedure,
-                new SqlParameter("@Id", (object)Id),
-                new SqlParameter("@DefaultBranchId", (object)DefaultBranchId),
-                new SqlParameter("@Name", (object)Name),
-                new SqlParameter("@Number", (object)Number),
-                new SqlParameter("@JobDate_From", (object)JobDate_From),
-                new SqlParameter("@JobDate_To", (object)JobDate_To),
-                new SqlParameter("@BirthDate_From", (object)BirthDate_From),
-                new SqlParameter("@BirthDate_To", (object)BirthDate_To),
-                new SqlParameter("@NationalNumber", (object)NationalNumber),
-                new SqlParameter("@EducationalQualification", (object)EducationalQualification),
-                new SqlParameter("@SocialStateId", (object)SocialStateId),
-                new SqlParameter("@Dependants", (object)Dependants),
-                new SqlParameter("@GenderId", (object)GenderId),
-                new SqlParameter("@DepartmentId", (object)DepartmentId),
-                new SqlParameter("@JobId", (object)JobId),
-                new SqlParameter("@ManagerId", (object)ManagerId),
-                new SqlParameter("@PercentSalary", (object)PercentSalary),
-                new SqlParameter("@CountryId", (object)CountryId),
-                new SqlParameter("@CityId", (object)CityId),
-                new SqlParameter("@Region", (object)Region),
-                new SqlParameter("@Address", (object)Address),
-                new SqlParameter("@Mobile1", (object)Mobile1),
-                new SqlParameter("@Mobile2", (object)Mobile2),
-                new SqlParameter("@Telephone1", (object)Telephone1),
-                new SqlParameter("@Telephone2", (object)Telephone2),
-                new SqlParameter("@Mail1", (object)Mail1),
-                new SqlParameter("@Mail2", (object)Mail2),
-                new SqlParameter("@Facebook", (object)Facebook),
-                new SqlParameter("@Twitter", (object)Twitter),
-                new SqlParameter("@DismissDate_From", (object)DismissDate_From),
-                new SqlParameter("@DismissDate_To", (object)DismissDate_To),
-                new SqlParameter("@DismissCause", (object)DismissCause),
-                new SqlParameter("@IsActive", (object)IsActive),
-                new SqlParameter("@CycleId", (object)CycleId),
-                new SqlParameter("@WorkStartTime_From", (object)WorkStartTime_From),
-                new SqlParameter("@WorkStartTime_To", (object)WorkStartTime_To),
-                new SqlParameter("@WorkEndTime_From", (object)WorkEndTime_From),
-                new SqlParameter("@WorkEndTime_To", (object)WorkEndTime_To),
-                new SqlParameter("@NoWorkHoursPerDays", (object)NoWorkHoursPerDays),
-                new SqlParameter("@NoWorkDaysPerWeek", (object)NoWorkDaysPerWeek),
-                new SqlParameter("@IsPartner", (object)IsPartner),
-                new SqlParameter("@BasicSalary", (object)BasicSalary),
-                new SqlParameter("@IsHasFixedSalary", (object)IsHasFixedSalary),
-                new SqlParameter("@FixedSalary", (object)FixedSalary),
-                new SqlParameter("@IsHasPercentSalary", (object)IsHasPercentSalary),
-                new SqlParameter("@SalaryPercentWorkId", (object)SalaryPercentWorkId),
-                new SqlParameter("@SalaryPercent", (object)SalaryPercent),
-                new SqlParameter("@MaxSolfa", (object)MaxSolfa),
-                new SqlParameter("@IsHasInsurance", (object)IsHasInsurance),
-                new SqlParameter("@InsuranceAmount", (object)InsuranceAmount),
-                new SqlParameter("@IsInsuranceCompanyClaimPercent", (object)IsInsuranceCompanyClaimPercent),
-                new SqlParameter("@InsuranceCompanyClaim", (object)InsuranceCompanyClaim),
-                new SqlParameter("@IsHasSickDays", (object)IsHasSickDays),
-                new SqlParameter("@SickDaysCountInHours", (object)SickDaysCountInHours),
-                new SqlParameter("@SickDaysMonths", (object)SickDaysMonths),
-                new SqlParameter("@SickDaysMaxInHours", (object)SickDaysMaxInHours),
-                new SqlParameter("@IsHasHolidays", (object)IsHasHolidays),
-                new SqlParameter("@HolidaysCountInHours", (object)HolidaysCountInHours),
-                new SqlParameter("@HolidaysMonths", (object)HolidaysMonths),
-                new SqlParameter("@HolidaysMaxInHours", (object)HolidaysMaxInHours),
-                new SqlParameter("@HiringDate_From", (object)HiringDate_From),
-                new SqlParameter("@HiringDate_To", (object)HiringDate_To)
+                new SqlParameter("@Id", Id),
+                new SqlParameter("@DefaultBranchId", DefaultBranchId),
+                new SqlParameter("@Name", Name),
+                new SqlParameter("@Number", Number),
+                new SqlParameter("@JobDate_From", JobDate_From),
+                new SqlParameter("@JobDate_To", JobDate_To),
+                new SqlParameter("@BirthDate_From", BirthDate_From),
+                new SqlParameter("@BirthDate_To", BirthDate_To),
+                new SqlParameter("@NationalNumber", NationalNumber),
+                new SqlParameter("@EducationalQualification", EducationalQualification),
+                new SqlParameter("@SocialStateId", SocialStateId),
+                new SqlParameter("@Dependants", Dependants),
+                new SqlParameter("@GenderId", GenderId),
+                new SqlParameter("@DepartmentId", DepartmentId),
+                new SqlParameter("@JobId", JobId),
+                new SqlParameter("@ManagerId", ManagerId),
+                new SqlParameter("@PercentSalary", PercentSalary),
+                new SqlParameter("@CountryId", CountryId),
+                new SqlParameter("@CityId", CityId),
+                new SqlParameter("@Region", Region),
+                new SqlParameter("@Address", Address),
+                new SqlParameter("@Mobile1", Mobile1),
+                new SqlParameter("@Mobile2", Mobile2),
+                new SqlParameter("@Telephone1", Telephone1),
+                new SqlParameter("@Telephone2", Telephone2),
+                new SqlParameter("@Mail1", Mail1),
+                new SqlParameter("@Mail2", Mail2),
+                new SqlParameter("@Facebook", Facebook),
+                new SqlParameter("@Twitter", Twitter),
+                new SqlParameter("@DismissDate_From", DismissDate_From),
+                new SqlParameter("@DismissDate_To", DismissDate_To),
+                new SqlParameter("@DismissCause", DismissCause),
+                new SqlParameter("@IsActive", IsActive),
+                new SqlParameter("@CycleId", CycleId),
+                new SqlParameter("@WorkStartTime_From", WorkStartTime_From),
+                new SqlParameter("@WorkStartTime_To", WorkStartTime_To),
+                new SqlParameter("@WorkEndTime_From", WorkEndTime_From),
+                new SqlParameter("@WorkEndTime_To", WorkEndTime_To),
+                new SqlParameter("@NoWorkHoursPerDays", NoWorkHoursPerDays),
+                new SqlParameter("@NoWorkDaysPerWeek", NoWorkDaysPerWeek),
+                new SqlParameter("@IsPartner", IsPartner),
+                new SqlParameter("@BasicSalary", BasicSalary),
+                new SqlParameter("@IsHasFixedSalary", IsHasFixedSalary),
+                new SqlParameter("@FixedSalary", FixedSalary),
+                new SqlParameter("@IsHasPercentSalary", IsHasPercentSalary),
+                new SqlParameter("@SalaryPercentWorkId", SalaryPercentWorkId),
+                new SqlParameter("@SalaryPercent", SalaryPercent),
+                new SqlParameter("@MaxSolfa", MaxSolfa),
+                new SqlParameter("@IsHasInsurance", IsHasInsurance),
+                new SqlParameter("@InsuranceAmount", InsuranceAmount),
+                new SqlParameter("@IsInsuranceCompanyClaimPercent", IsInsuranceCompanyClaimPercent),
+                new SqlParameter("@InsuranceCompanyClaim", InsuranceCompanyClaim),
+                new SqlParameter("@IsHasSickDays", IsHasSickDays),
+                new SqlParameter("@SickDaysCountInHours", SickDaysCountInHours),
+                new SqlParameter("@SickDaysMonths", SickDaysMonths),
+                new SqlParameter("@SickDaysMaxInHours", SickDaysMaxInHours),
+                new SqlParameter("@IsHasHolidays", IsHasHolidays),
+                new SqlParameter("@HolidaysCountInHours", HolidaysCountInHours),
+                new SqlParameter("@HolidaysMonths", HolidaysMonths),
+                new SqlParameter("@HolidaysMaxInHours", HolidaysMaxInHours),
+                new SqlParameter("@HiringDate_From", HiringDate_From),
+                new SqlParameter("@HiringDate_To", HiringDate_To)
             );
         }
         /// <summary>
