@@ -109,9 +109,7 @@ namespace Z.Data
 		{
 			// Only Name is sent; the Id comes from the database in the returned row. A null result
 			// is passed back unchanged, and no transaction is involved.
-			Cycle data = Procedures.SP_Cycle_Insert(entity.Name);
-
-			return data;
+			return Procedures.SP_Cycle_Insert(entity.Name);
 		}
 
 		/// <summary>
@@ -273,9 +271,7 @@ namespace Z.Data
 		/// <returns>object of Cycle</returns>
 		public static Cycle Update(Cycle entity)
 		{
-			Cycle data = Procedures.SP_Cycle_Update(entity.Id, entity.Name);
-
-			return data;
+			return Procedures.SP_Cycle_Update(entity.Id, entity.Name);
 		}
 		#endregion
 

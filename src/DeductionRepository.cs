@@ -15,14 +15,12 @@ namespace Z.Data
 		#region Select All
         public static List<Deduction> GetAll() 
         {
-			var result = Procedures.SP_Deduction_SelectAll();
-            return result;
+			return Procedures.SP_Deduction_SelectAll();
         }
         
         public static List<Deduction> GetAll(SqlConnection con , SqlTransaction transaction) 
         {
-			var result = Procedures.SP_Deduction_SelectAll(con , transaction);
-            return result;
+			return Procedures.SP_Deduction_SelectAll(con , transaction);
         }
 		#endregion
 
@@ -34,14 +32,12 @@ namespace Z.Data
         /// </summary>
         public static List<Deduction> Search(sDeduction entity) 
         {
-			var result = Procedures.SP_Deduction_Select(entity.Id,entity.Name,entity.Number,entity.CycleId,entity.CycleDuration,entity.Amount,entity.Description,entity.IsActive);
-            return result;
+			return Procedures.SP_Deduction_Select(entity.Id,entity.Name,entity.Number,entity.CycleId,entity.CycleDuration,entity.Amount,entity.Description,entity.IsActive);
         }
 
         public static List<Deduction> Search(sDeduction entity, SqlConnection con , SqlTransaction transaction) 
         {
-			var result = Procedures.SP_Deduction_Select(con , transaction,entity.Id,entity.Name,entity.Number,entity.CycleId,entity.CycleDuration,entity.Amount,entity.Description,entity.IsActive);
-            return result;
+			return Procedures.SP_Deduction_Select(con , transaction,entity.Id,entity.Name,entity.Number,entity.CycleId,entity.CycleDuration,entity.Amount,entity.Description,entity.IsActive);
         }
 		#endregion
 
@@ -52,29 +48,25 @@ namespace Z.Data
         public static Deduction FirstOrDefault(sDeduction entity) 
         {
         	
-		    var result = Procedures.SP_Deduction_FirstOrDefault(entity.Id,entity.Name,entity.Number,entity.CycleId,entity.CycleDuration,entity.Amount,entity.Description,entity.IsActive).FirstOrDefault();
-            return result;
+		    return Procedures.SP_Deduction_FirstOrDefault(entity.Id,entity.Name,entity.Number,entity.CycleId,entity.CycleDuration,entity.Amount,entity.Description,entity.IsActive).FirstOrDefault();
         }
 
         public static Deduction FirstOrDefault(sDeduction entity, SqlConnection con , SqlTransaction transaction) 
         {
         	
-		    var result = Procedures.SP_Deduction_FirstOrDefault(con , transaction,entity.Id,entity.Name,entity.Number,entity.CycleId,entity.CycleDuration,entity.Amount,entity.Description,entity.IsActive).FirstOrDefault();
-            return result;
+		    return Procedures.SP_Deduction_FirstOrDefault(con , transaction,entity.Id,entity.Name,entity.Number,entity.CycleId,entity.CycleDuration,entity.Amount,entity.Description,entity.IsActive).FirstOrDefault();
         }
 		#endregion
 
 		#region Count
         public static int Count(sDeduction entity) 
         {
-			var result = Procedures.SP_Deduction_Count(entity.Id,entity.Name,entity.Number,entity.CycleId,entity.CycleDuration,entity.Amount,entity.Description,entity.IsActive);
-            return result;
+			return Procedures.SP_Deduction_Count(entity.Id,entity.Name,entity.Number,entity.CycleId,entity.CycleDuration,entity.Amount,entity.Description,entity.IsActive);
         }
 
         public static int Count(sDeduction entity , SqlConnection con , SqlTransaction transaction) 
         {
-			var result = Procedures.SP_Deduction_Count(con , transaction,entity.Id,entity.Name,entity.Number,entity.CycleId,entity.CycleDuration,entity.Amount,entity.Description,entity.IsActive);
-            return result;
+			return Procedures.SP_Deduction_Count(con , transaction,entity.Id,entity.Name,entity.Number,entity.CycleId,entity.CycleDuration,entity.Amount,entity.Description,entity.IsActive);
         }
 		#endregion
 
@@ -85,13 +77,11 @@ namespace Z.Data
         /// </summary>
         public static Deduction GetById(int id) 
         {
-			var result = Procedures.SP_Deduction_Select_ByID(id).SingleOrDefault();
-            return result;
+			return Procedures.SP_Deduction_Select_ByID(id).SingleOrDefault();
         }
         public static Deduction GetById(int id , SqlConnection con , SqlTransaction transaction) 
         {
-			var result = Procedures.SP_Deduction_Select_ByID(con , transaction , id).SingleOrDefault();
-            return result;
+			return Procedures.SP_Deduction_Select_ByID(con , transaction , id).SingleOrDefault();
         }
 		#endregion
 
@@ -103,8 +93,7 @@ namespace Z.Data
         /// </summary>
         public static Deduction Insert(Deduction entity)
         {
-			var result = Procedures.SP_Deduction_Insert(entity.Name,entity.Number,entity.CycleId,entity.CycleDuration,entity.Amount,entity.Description,entity.IsActive);
-            return result;
+			return Procedures.SP_Deduction_Insert(entity.Name,entity.Number,entity.CycleId,entity.CycleDuration,entity.Amount,entity.Description,entity.IsActive);
         }
 
         /// <summary>

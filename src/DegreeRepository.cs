@@ -15,14 +15,12 @@ namespace Z.Data
 		#region Select All
         public static List<Degree> GetAll() 
         {
-			var result = Procedures.SP_Degree_SelectAll();
-            return result;
+			return Procedures.SP_Degree_SelectAll();
         }
         
         public static List<Degree> GetAll(SqlConnection con , SqlTransaction transaction) 
         {
-			var result = Procedures.SP_Degree_SelectAll(con , transaction);
-            return result;
+			return Procedures.SP_Degree_SelectAll(con , transaction);
         }
 		#endregion
 
@@ -32,14 +30,12 @@ namespace Z.Data
         /// </summary>
         public static List<Degree> Search(sDegree entity) 
         {
-			var result = Procedures.SP_Degree_Select(entity.Id,entity.Name);
-            return result;
+			return Procedures.SP_Degree_Select(entity.Id,entity.Name);
         }
 
         public static List<Degree> Search(sDegree entity, SqlConnection con , SqlTransaction transaction) 
         {
-			var result = Procedures.SP_Degree_Select(con , transaction,entity.Id,entity.Name);
-            return result;
+			return Procedures.SP_Degree_Select(con , transaction,entity.Id,entity.Name);
         }
 		#endregion
 
@@ -50,29 +46,25 @@ namespace Z.Data
         public static Degree FirstOrDefault(sDegree entity) 
         {
         	
-		    var result = Procedures.SP_Degree_FirstOrDefault(entity.Id,entity.Name).FirstOrDefault();
-            return result;
+		    return Procedures.SP_Degree_FirstOrDefault(entity.Id,entity.Name).FirstOrDefault();
         }
 
         public static Degree FirstOrDefault(sDegree entity, SqlConnection con , SqlTransaction transaction) 
         {
         	
-		    var result = Procedures.SP_Degree_FirstOrDefault(con , transaction,entity.Id,entity.Name).FirstOrDefault();
-            return result;
+		    return Procedures.SP_Degree_FirstOrDefault(con , transaction,entity.Id,entity.Name).FirstOrDefault();
         }
 		#endregion
 
 		#region Count
         public static int Count(sDegree entity) 
         {
-			var result = Procedures.SP_Degree_Count(entity.Id,entity.Name);
-            return result;
+			return Procedures.SP_Degree_Count(entity.Id,entity.Name);
         }
 
         public static int Count(sDegree entity , SqlConnection con , SqlTransaction transaction) 
         {
-			var result = Procedures.SP_Degree_Count(con , transaction,entity.Id,entity.Name);
-            return result;
+			return Procedures.SP_Degree_Count(con , transaction,entity.Id,entity.Name);
         }
 		#endregion
 
@@ -83,13 +75,11 @@ namespace Z.Data
         /// </summary>
         public static Degree GetById(int id) 
         {
-			var result = Procedures.SP_Degree_Select_ByID(id).SingleOrDefault();
-            return result;
+			return Procedures.SP_Degree_Select_ByID(id).SingleOrDefault();
         }
         public static Degree GetById(int id , SqlConnection con , SqlTransaction transaction) 
         {
-			var result = Procedures.SP_Degree_Select_ByID(con , transaction , id).SingleOrDefault();
-            return result;
+			return Procedures.SP_Degree_Select_ByID(con , transaction , id).SingleOrDefault();
         }
 		#endregion
 
@@ -97,8 +87,7 @@ namespace Z.Data
 
         public static Degree Insert(Degree entity)
         {
-			var result = Procedures.SP_Degree_Insert(entity.Name);
-            return result;
+			return Procedures.SP_Degree_Insert(entity.Name);
         }
 
         /// <summary>

@@ -15,14 +15,12 @@ namespace Z.Data
 		#region Select All
         public static List<Department> GetAll() 
         {
-			var result = Procedures.SP_Department_SelectAll();
-            return result;
+			return Procedures.SP_Department_SelectAll();
         }
         
         public static List<Department> GetAll(SqlConnection con , SqlTransaction transaction) 
         {
-			var result = Procedures.SP_Department_SelectAll(con , transaction);
-            return result;
+			return Procedures.SP_Department_SelectAll(con , transaction);
         }
 		#endregion
 
@@ -33,14 +31,12 @@ namespace Z.Data
         /// </summary>
         public static List<Department> Search(sDepartment entity) 
         {
-			var result = Procedures.SP_Department_Select(entity.Id,entity.Name,entity.IsActive,entity.Number);
-            return result;
+			return Procedures.SP_Department_Select(entity.Id,entity.Name,entity.IsActive,entity.Number);
         }
 
         public static List<Department> Search(sDepartment entity, SqlConnection con , SqlTransaction transaction) 
         {
-			var result = Procedures.SP_Department_Select(con , transaction,entity.Id,entity.Name,entity.IsActive,entity.Number);
-            return result;
+			return Procedures.SP_Department_Select(con , transaction,entity.Id,entity.Name,entity.IsActive,entity.Number);
         }
 		#endregion
 
@@ -51,29 +47,25 @@ namespace Z.Data
         public static Department FirstOrDefault(sDepartment entity) 
         {
         	
-		    var result = Procedures.SP_Department_FirstOrDefault(entity.Id,entity.Name,entity.IsActive,entity.Number).FirstOrDefault();
-            return result;
+		    return Procedures.SP_Department_FirstOrDefault(entity.Id,entity.Name,entity.IsActive,entity.Number).FirstOrDefault();
         }
 
         public static Department FirstOrDefault(sDepartment entity, SqlConnection con , SqlTransaction transaction) 
         {
         	
-		    var result = Procedures.SP_Department_FirstOrDefault(con , transaction,entity.Id,entity.Name,entity.IsActive,entity.Number).FirstOrDefault();
-            return result;
+		    return Procedures.SP_Department_FirstOrDefault(con , transaction,entity.Id,entity.Name,entity.IsActive,entity.Number).FirstOrDefault();
         }
 		#endregion
 
 		#region Count
         public static int Count(sDepartment entity) 
         {
-			var result = Procedures.SP_Department_Count(entity.Id,entity.Name,entity.IsActive,entity.Number);
-            return result;
+			return Procedures.SP_Department_Count(entity.Id,entity.Name,entity.IsActive,entity.Number);
         }
 
         public static int Count(sDepartment entity , SqlConnection con , SqlTransaction transaction) 
         {
-			var result = Procedures.SP_Department_Count(con , transaction,entity.Id,entity.Name,entity.IsActive,entity.Number);
-            return result;
+			return Procedures.SP_Department_Count(con , transaction,entity.Id,entity.Name,entity.IsActive,entity.Number);
         }
 		#endregion
 
@@ -84,13 +76,11 @@ namespace Z.Data
         /// </summary>
         public static Department GetById(int id) 
         {
-			var result = Procedures.SP_Department_Select_ByID(id).SingleOrDefault();
-            return result;
+			return Procedures.SP_Department_Select_ByID(id).SingleOrDefault();
         }
         public static Department GetById(int id , SqlConnection con , SqlTransaction transaction) 
         {
-			var result = Procedures.SP_Department_Select_ByID(con , transaction , id).SingleOrDefault();
-            return result;
+			return Procedures.SP_Department_Select_ByID(con , transaction , id).SingleOrDefault();
         }
 		#endregion
 
@@ -102,8 +92,7 @@ namespace Z.Data
         /// </summary>
         public static Department Insert(Department entity)
         {
-			var result = Procedures.SP_Department_Insert(entity.Name,entity.IsActive,entity.Number);
-            return result;
+			return Procedures.SP_Department_Insert(entity.Name,entity.IsActive,entity.Number);
         }
 
         /// <summary>

@@ -17,14 +17,12 @@ namespace Z.Data
 		#region Select
 		public static List<Model.DepositswithdrawalsOwner> GetAll()
 		{
-			var data = Procedures.SP_DepositswithdrawalsOwner_SelectAll();
-			return data;
+			return Procedures.SP_DepositswithdrawalsOwner_SelectAll();
 		}
 		
 		public static List<Model.DepositswithdrawalsOwner> GetAll(SqlConnection con, SqlTransaction transaction)
 		{
-			var data = Procedures.SP_DepositswithdrawalsOwner_SelectAll(con , transaction);
-			return data;
+			return Procedures.SP_DepositswithdrawalsOwner_SelectAll(con , transaction);
 		}
 		
 		/// <summary>
@@ -34,14 +32,12 @@ namespace Z.Data
 		/// </summary>
 		public static List<Model.DepositswithdrawalsOwner> Search(sDepositswithdrawalsOwner entity)
 		{
-			var data = Procedures.SP_DepositswithdrawalsOwner_Select(entity.Id,entity.Date_From,entity.Date_To,entity.Amount,entity.DepositswithdrawalsOwnerTypeId,entity.Description,entity.Number);
-			return data;
+			return Procedures.SP_DepositswithdrawalsOwner_Select(entity.Id,entity.Date_From,entity.Date_To,entity.Amount,entity.DepositswithdrawalsOwnerTypeId,entity.Description,entity.Number);
 		}
 		
 		public static List<Model.DepositswithdrawalsOwner> Search(sDepositswithdrawalsOwner entity, SqlConnection con, SqlTransaction transaction)
 		{
-			var data = Procedures.SP_DepositswithdrawalsOwner_Select(con , transaction, entity.Id,entity.Date_From,entity.Date_To,entity.Amount,entity.DepositswithdrawalsOwnerTypeId,entity.Description,entity.Number);
-			return data;
+			return Procedures.SP_DepositswithdrawalsOwner_Select(con , transaction, entity.Id,entity.Date_From,entity.Date_To,entity.Amount,entity.DepositswithdrawalsOwnerTypeId,entity.Description,entity.Number);
 		}
 		
 		/// <summary>
@@ -50,26 +46,22 @@ namespace Z.Data
 		/// </summary>
 		public static Model.DepositswithdrawalsOwner FirstOrDefault(sDepositswithdrawalsOwner entity)
 		{
-			var data = Procedures.SP_DepositswithdrawalsOwner_FirstOrDefault(entity.Id,entity.Date_From,entity.Date_To,entity.Amount,entity.DepositswithdrawalsOwnerTypeId,entity.Description,entity.Number).FirstOrDefault();
-			return data;
+			return Procedures.SP_DepositswithdrawalsOwner_FirstOrDefault(entity.Id,entity.Date_From,entity.Date_To,entity.Amount,entity.DepositswithdrawalsOwnerTypeId,entity.Description,entity.Number).FirstOrDefault();
 		}
 		
 		public static Model.DepositswithdrawalsOwner FirstOrDefault(sDepositswithdrawalsOwner entity, SqlConnection con, SqlTransaction transaction)
 		{
-			var data = Procedures.SP_DepositswithdrawalsOwner_FirstOrDefault(con , transaction, entity.Id,entity.Date_From,entity.Date_To,entity.Amount,entity.DepositswithdrawalsOwnerTypeId,entity.Description,entity.Number).FirstOrDefault();
-			return data;
+			return Procedures.SP_DepositswithdrawalsOwner_FirstOrDefault(con , transaction, entity.Id,entity.Date_From,entity.Date_To,entity.Amount,entity.DepositswithdrawalsOwnerTypeId,entity.Description,entity.Number).FirstOrDefault();
 		}
 		
 		public static int Count(sDepositswithdrawalsOwner entity)
 		{
-			var data = Procedures.SP_DepositswithdrawalsOwner_Count(entity.Id,entity.Date_From,entity.Date_To,entity.Amount,entity.DepositswithdrawalsOwnerTypeId,entity.Description,entity.Number);
-			return data;
+			return Procedures.SP_DepositswithdrawalsOwner_Count(entity.Id,entity.Date_From,entity.Date_To,entity.Amount,entity.DepositswithdrawalsOwnerTypeId,entity.Description,entity.Number);
 		}
 		
 		public static int Count(sDepositswithdrawalsOwner entity, SqlConnection con, SqlTransaction transaction)
 		{
-			var data = Procedures.SP_DepositswithdrawalsOwner_Count(con , transaction, entity.Id,entity.Date_From,entity.Date_To,entity.Amount,entity.DepositswithdrawalsOwnerTypeId,entity.Description,entity.Number);
-			return data;
+			return Procedures.SP_DepositswithdrawalsOwner_Count(con , transaction, entity.Id,entity.Date_From,entity.Date_To,entity.Amount,entity.DepositswithdrawalsOwnerTypeId,entity.Description,entity.Number);
 		}
 		
 		/// <summary>
@@ -78,22 +70,19 @@ namespace Z.Data
 		/// </summary>
 		public static Model.DepositswithdrawalsOwner GetById(int id)
 		{
-			var data = Procedures.SP_DepositswithdrawalsOwner_Select_ByID(id).SingleOrDefault();
-			return data;
+			return Procedures.SP_DepositswithdrawalsOwner_Select_ByID(id).SingleOrDefault();
 		}
 		
 		public static Model.DepositswithdrawalsOwner GetById(int id, SqlConnection con, SqlTransaction transaction)
 		{
-			var data = Procedures.SP_DepositswithdrawalsOwner_Select_ByID(con , transaction, id).SingleOrDefault();
-			return data;
+			return Procedures.SP_DepositswithdrawalsOwner_Select_ByID(con , transaction, id).SingleOrDefault();
 		}
 		#endregion
 		
 		#region Insert
 		public static Model.DepositswithdrawalsOwner Insert(Model.DepositswithdrawalsOwner entity)
 		{
-			var data = Procedures.SP_DepositswithdrawalsOwner_Insert(entity.Date,entity.Amount,entity.DepositswithdrawalsOwnerTypeId,entity.Description,entity.Number);
-			return data;
+			return Procedures.SP_DepositswithdrawalsOwner_Insert(entity.Date,entity.Amount,entity.DepositswithdrawalsOwnerTypeId,entity.Description,entity.Number);
 		}
 		
 		/// <summary>
@@ -203,8 +192,7 @@ namespace Z.Data
 		#region Updates
 		public static Model.DepositswithdrawalsOwner Update(Model.DepositswithdrawalsOwner entity)
 		{
-			var data = Procedures.SP_DepositswithdrawalsOwner_Update(entity.Id,entity.Date,entity.Amount,entity.DepositswithdrawalsOwnerTypeId,entity.Description,entity.Number);
-			return data;
+			return Procedures.SP_DepositswithdrawalsOwner_Update(entity.Id,entity.Date,entity.Amount,entity.DepositswithdrawalsOwnerTypeId,entity.Description,entity.Number);
 		}
 		
 		public static Model.DepositswithdrawalsOwner Update(Model.DepositswithdrawalsOwner entity, SqlConnection con, SqlTransaction transaction)

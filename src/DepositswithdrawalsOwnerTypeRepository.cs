@@ -16,26 +16,22 @@ namespace Z.Data
 		#region Select
 		public static List<Model.DepositswithdrawalsOwnerType> GetAll()
 		{
-			var data = Procedures.SP_DepositswithdrawalsOwnerType_SelectAll();
-			return data;
+			return Procedures.SP_DepositswithdrawalsOwnerType_SelectAll();
 		}
 		
 		public static List<Model.DepositswithdrawalsOwnerType> GetAll(SqlConnection con, SqlTransaction transaction)
 		{
-			var data = Procedures.SP_DepositswithdrawalsOwnerType_SelectAll(con , transaction);
-			return data;
+			return Procedures.SP_DepositswithdrawalsOwnerType_SelectAll(con , transaction);
 		}
 		
 		public static List<Model.DepositswithdrawalsOwnerType> Search(sDepositswithdrawalsOwnerType entity)
 		{
-			var data = Procedures.SP_DepositswithdrawalsOwnerType_Select(entity.Id,entity.Name);
-			return data;
+			return Procedures.SP_DepositswithdrawalsOwnerType_Select(entity.Id,entity.Name);
 		}
 		
 		public static List<Model.DepositswithdrawalsOwnerType> Search(sDepositswithdrawalsOwnerType entity, SqlConnection con, SqlTransaction transaction)
 		{
-			var data = Procedures.SP_DepositswithdrawalsOwnerType_Select(con , transaction, entity.Id,entity.Name);
-			return data;
+			return Procedures.SP_DepositswithdrawalsOwnerType_Select(con , transaction, entity.Id,entity.Name);
 		}
 		
 		/// <summary>
@@ -43,26 +39,22 @@ namespace Z.Data
 		/// </summary>
 		public static Model.DepositswithdrawalsOwnerType FirstOrDefault(sDepositswithdrawalsOwnerType entity)
 		{
-			var data = Procedures.SP_DepositswithdrawalsOwnerType_FirstOrDefault(entity.Id,entity.Name).FirstOrDefault();
-			return data;
+			return Procedures.SP_DepositswithdrawalsOwnerType_FirstOrDefault(entity.Id,entity.Name).FirstOrDefault();
 		}
 		
 		public static Model.DepositswithdrawalsOwnerType FirstOrDefault(sDepositswithdrawalsOwnerType entity, SqlConnection con, SqlTransaction transaction)
 		{
-			var data = Procedures.SP_DepositswithdrawalsOwnerType_FirstOrDefault(con , transaction, entity.Id,entity.Name).FirstOrDefault();
-			return data;
+			return Procedures.SP_DepositswithdrawalsOwnerType_FirstOrDefault(con , transaction, entity.Id,entity.Name).FirstOrDefault();
 		}
 		
 		public static int Count(sDepositswithdrawalsOwnerType entity)
 		{
-			var data = Procedures.SP_DepositswithdrawalsOwnerType_Count(entity.Id,entity.Name);
-			return data;
+			return Procedures.SP_DepositswithdrawalsOwnerType_Count(entity.Id,entity.Name);
 		}
 		
 		public static int Count(sDepositswithdrawalsOwnerType entity, SqlConnection con, SqlTransaction transaction)
 		{
-			var data = Procedures.SP_DepositswithdrawalsOwnerType_Count(con , transaction, entity.Id,entity.Name);
-			return data;
+			return Procedures.SP_DepositswithdrawalsOwnerType_Count(con , transaction, entity.Id,entity.Name);
 		}
 		
 		/// <summary>
@@ -70,22 +62,19 @@ namespace Z.Data
 		/// </summary>
 		public static Model.DepositswithdrawalsOwnerType GetById(int id)
 		{
-			var data = Procedures.SP_DepositswithdrawalsOwnerType_Select_ByID(id).SingleOrDefault();
-			return data;
+			return Procedures.SP_DepositswithdrawalsOwnerType_Select_ByID(id).SingleOrDefault();
 		}
 		
 		public static Model.DepositswithdrawalsOwnerType GetById(int id, SqlConnection con, SqlTransaction transaction)
 		{
-			var data = Procedures.SP_DepositswithdrawalsOwnerType_Select_ByID(con , transaction, id).SingleOrDefault();
-			return data;
+			return Procedures.SP_DepositswithdrawalsOwnerType_Select_ByID(con , transaction, id).SingleOrDefault();
 		}
 		#endregion
 		
 		#region Insert
 		public static Model.DepositswithdrawalsOwnerType Insert(Model.DepositswithdrawalsOwnerType entity)
 		{
-			var data = Procedures.SP_DepositswithdrawalsOwnerType_Insert(entity.Name);
-			return data;
+			return Procedures.SP_DepositswithdrawalsOwnerType_Insert(entity.Name);
 		}
 		
 		/// <summary>
@@ -182,8 +171,7 @@ namespace Z.Data
 		#region Updates
 		public static Model.DepositswithdrawalsOwnerType Update(Model.DepositswithdrawalsOwnerType entity)
 		{
-			var data = Procedures.SP_DepositswithdrawalsOwnerType_Update(entity.Id,entity.Name);
-			return data;
+			return Procedures.SP_DepositswithdrawalsOwnerType_Update(entity.Id,entity.Name);
 		}
 		
 		/// <summary>

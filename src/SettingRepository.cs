@@ -15,14 +15,12 @@ namespace Z.Data
 		#region Select All
         public static List<Setting> GetAll() 
         {
-			var result = Procedures.SP_Setting_SelectAll();
-            return result;
+			return Procedures.SP_Setting_SelectAll();
         }
         
         public static List<Setting> GetAll(SqlConnection con , SqlTransaction transaction) 
         {
-			var result = Procedures.SP_Setting_SelectAll(con , transaction);
-            return result;
+			return Procedures.SP_Setting_SelectAll(con , transaction);
         }
 		#endregion
 
@@ -33,14 +31,12 @@ namespace Z.Data
         /// </summary>
         public static List<Setting> Search(sSetting entity) 
         {
-			var result = Procedures.SP_Setting_Select(entity.Id,entity.Name,entity.Value,entity.Type,entity.Description);
-            return result;
+			return Procedures.SP_Setting_Select(entity.Id,entity.Name,entity.Value,entity.Type,entity.Description);
         }
 
         public static List<Setting> Search(sSetting entity, SqlConnection con , SqlTransaction transaction) 
         {
-			var result = Procedures.SP_Setting_Select(con , transaction,entity.Id,entity.Name,entity.Value,entity.Type,entity.Description);
-            return result;
+			return Procedures.SP_Setting_Select(con , transaction,entity.Id,entity.Name,entity.Value,entity.Type,entity.Description);
         }
 		#endregion
 
@@ -51,29 +47,25 @@ namespace Z.Data
         public static Setting FirstOrDefault(sSetting entity) 
         {
         	
-		    var result = Procedures.SP_Setting_FirstOrDefault(entity.Id,entity.Name,entity.Value,entity.Type,entity.Description).FirstOrDefault();
-            return result;
+		    return Procedures.SP_Setting_FirstOrDefault(entity.Id,entity.Name,entity.Value,entity.Type,entity.Description).FirstOrDefault();
         }
 
         public static Setting FirstOrDefault(sSetting entity, SqlConnection con , SqlTransaction transaction) 
         {
         	
-		    var result = Procedures.SP_Setting_FirstOrDefault(con , transaction,entity.Id,entity.Name,entity.Value,entity.Type,entity.Description).FirstOrDefault();
-            return result;
+		    return Procedures.SP_Setting_FirstOrDefault(con , transaction,entity.Id,entity.Name,entity.Value,entity.Type,entity.Description).FirstOrDefault();
         }
 		#endregion
 
 		#region Count
         public static int Count(sSetting entity) 
         {
-			var result = Procedures.SP_Setting_Count(entity.Id,entity.Name,entity.Value,entity.Type,entity.Description);
-            return result;
+			return Procedures.SP_Setting_Count(entity.Id,entity.Name,entity.Value,entity.Type,entity.Description);
         }
 
         public static int Count(sSetting entity , SqlConnection con , SqlTransaction transaction) 
         {
-			var result = Procedures.SP_Setting_Count(con , transaction,entity.Id,entity.Name,entity.Value,entity.Type,entity.Description);
-            return result;
+			return Procedures.SP_Setting_Count(con , transaction,entity.Id,entity.Name,entity.Value,entity.Type,entity.Description);
         }
 		#endregion
 
@@ -84,13 +76,11 @@ namespace Z.Data
         /// </summary>
         public static Setting GetById(int id) 
         {
-			var result = Procedures.SP_Setting_Select_ByID(id).SingleOrDefault();
-            return result;
+			return Procedures.SP_Setting_Select_ByID(id).SingleOrDefault();
         }
         public static Setting GetById(int id , SqlConnection con , SqlTransaction transaction) 
         {
-			var result = Procedures.SP_Setting_Select_ByID(con , transaction , id).SingleOrDefault();
-            return result;
+			return Procedures.SP_Setting_Select_ByID(con , transaction , id).SingleOrDefault();
         }
 		#endregion
 
@@ -101,8 +91,7 @@ namespace Z.Data
         /// </summary>
         public static Setting Insert(Setting entity)
         {
-			var result = Procedures.SP_Setting_Insert(entity.Name,entity.Value,entity.Type,entity.Description);
-            return result;
+			return Procedures.SP_Setting_Insert(entity.Name,entity.Value,entity.Type,entity.Description);
         }
 
         /// <summary>
