@@ -14,8 +14,8 @@ namespace Z.Data.Domains
         {
             return new List<ComboBoxItem<int>>()
                        {
-                           new ComboBoxItem<int>(){Display ="قائمة اختيار", Value = 1},
-                           new ComboBoxItem<int>(){Display ="نص ", Value = 3},
+                           new ComboBoxItem<int>(){Display ="قائمة اختيار", Value = (int)EnumControlType.SelectList},
+                           new ComboBoxItem<int>(){Display ="نص ", Value = (int)EnumControlType.TextBox},
 
                        }.ToList();
         }
