@@ -68,14 +68,13 @@ namespace Z.Data
 
 		public static UserRole Insert(UserRole entity)
         {
-			// The caller's UserId is always overwritten with the current user's id, so a role
-			// assignment is only ever added for the signed-in user.
-			entity.UserId=WorkContext.CurrentUser.UserID;
+			// An unset (0) UserId is filled with the current user's id; a caller's UserId is kept.
+			if (entity.UserId == 0) entity.UserId=WorkContext.CurrentUser.UserID;
             return Procedures.SP_UserRole_Insert(entity.UserId,entity.RoleId,entity.Value);
         }
 		public static UserRole Insert(ref UserRole entity) 
         {
-			entity.UserId=WorkContext.CurrentUser.UserID;
+			if (entity.UserId == 0) entity.UserId=WorkContext.CurrentUser.UserID;
             UserRole _result= Procedures.SP_UserRole_Insert(entity.UserId,entity.RoleId,entity.Value);
 			// The generated id is written back into the caller's entity only when the insert
 			// returned a row.
@@ -84,7 +83,7 @@ namespace Z.Data
         }
         public static UserRole Insert(UserRole entity, SqlConnection con, SqlTransaction transaction)
         {
-            entity.UserId=WorkContext.CurrentUser.UserID;
+            if (entity.UserId == 0) entity.UserId=WorkContext.CurrentUser.UserID;
             UserRole _result= Procedures.SP_UserRole_Insert(con, transaction, entity.UserId,entity.RoleId,entity.Value);
 			// A null result rolls back the whole shared transaction, not only this insert, before
 			// throwing. Earlier writes made on the same transaction are undone, and the caller
@@ -94,7 +93,7 @@ namespace Z.Data
         }
 		public static UserRole Insert(ref UserRole entity, SqlConnection con, SqlTransaction transaction) 
         {
-            entity.UserId=WorkContext.CurrentUser.UserID;
+            if (entity.UserId == 0) entity.UserId=WorkContext.CurrentUser.UserID;
             UserRole _result = Procedures.SP_UserRole_Insert(con, transaction, entity.UserId,entity.RoleId,entity.Value);
 			if (_result != null) {entity.Id=_result.Id;} else { transaction.Rollback(); throw new System.ArgumentNullException("data"); }
             return _result;

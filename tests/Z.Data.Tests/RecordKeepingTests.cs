@@ -78,9 +78,12 @@ namespace Z.Data.Tests
             Assert.Equal(users[1].Id, clerk.Id);
             Assert.Equal(1, RoleRepository.Count(new sRole { Name = tag, Datatype = "System.Boolean" }));
 
-            // The signed-in admin gives the clerk access to another branch.
+            // The signed-in admin gives the clerk access to another branch, and a role.
             var access = UserBranchRepository.Insert(new UserBranch { UserId = clerk.Id, BranchId = BranchId + 1 });
             Assert.Equal(new[] { clerk.Id, BranchId + 1 }, new[] { access.UserId, access.BranchId });
+            var granted = UserRoleRepository.Insert(new UserRole { UserId = clerk.Id, RoleId = role.Id, Value = "true" });
+            Assert.Equal(clerk.Id, granted.UserId);
+            Assert.True(UserRoleRepository.Delete(granted.Id));
 
             SignedIn(clerk.Id);
             var userRole = UserRoleRepository.Insert(new UserRole { RoleId = role.Id, Value = "false" });
