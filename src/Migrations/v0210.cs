@@ -44,7 +44,7 @@ namespace Z.Data.Migrations
                             prod.Unit.Name AS UnitName ,
 
                             com.Store.Id as StoreId ,
-                            com.Store.Id as CompanyId ,
+                            com.Store.CompanyId as CompanyId ,
                             com.Store.BranchId ,
                             com.Store.Name AS StoreName ,
                             com.Store.Number AS StoreNumber ,
@@ -163,7 +163,7 @@ namespace Z.Data.Migrations
                             prod.Unit.Name AS UnitName ,
 
                             com.Store.Id as StoreId ,
-                            com.Store.Id as CompanyId ,
+                            com.Store.CompanyId as CompanyId ,
                             com.Store.BranchId ,
                             com.Store.Name AS StoreName ,
                             com.Store.Number AS StoreNumber ,
